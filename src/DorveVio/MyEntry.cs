@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace DorveVio
+{
+	/// <summary>
+	/// Empty Entry subclass that platform renderers can target separately.
+	/// </summary>
+	public class MyEntry:Entry
+	{
+		public MyEntry ()
+		{
+		}
+	}
+}
