@@ -3,6 +3,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.ServiceModel;
 using System.Xml.Serialization;
 
+namespace DorveVio;
+
 public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
     
     /// <summary>

@@ -1,3 +1,5 @@
+namespace DorveVio;
+
 public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
     
     /// <summary>

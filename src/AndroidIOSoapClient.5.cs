@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 using System.ServiceModel;
 
+namespace DorveVio;
+
 public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
     
     /// <summary>

@@ -1,3 +1,5 @@
+namespace DorveVio;
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {

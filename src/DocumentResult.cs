@@ -1,3 +1,5 @@
+namespace DorveVio;
+
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("SlSvcUtil", "5.0.61118.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]

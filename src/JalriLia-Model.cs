@@ -1,6 +1,8 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
 
+namespace DorveVio;
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("SlSvcUtil", "5.0.61118.0")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
 public enum UserGroup {

@@ -1,8 +1,8 @@
-namespace AndroidIOS {
+namespace DorveVio {
     using System;
     
     
-    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOS.AndroidIOSoap>, AndroidIOS.AndroidIOSoap {
+    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
         
         /// <summary>
         /// Unpacks the argument array built in Get_Ebs_SaleOrderAsync. Indexes and casts must match
@@ -15,7 +15,7 @@ namespace AndroidIOS {
             int p1 = ((int)(inValues[1]));
             // Casting to the interface reaches the explicit interface implementation, which
             // forwards the call to the WCF channel.
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginGet_Ebs_SaleOrder(p0, p1, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGet_Ebs_SaleOrder(p0, p1, callback, asyncState);
         }
         
         /// <summary>
@@ -24,7 +24,7 @@ namespace AndroidIOS {
         /// of the completion event, not thrown to the caller.
         /// </summary>
         private object[] OnEndGet_Ebs_SaleOrder(System.IAsyncResult result) {
-            ArrayOfXElement retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndGet_Ebs_SaleOrder(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGet_Ebs_SaleOrder(result);
             return new object[] {
                     retVal};
         }
@@ -81,12 +81,12 @@ namespace AndroidIOS {
         /// instead of Begin/End directly.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.BeginProductList(string AccessKey, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginProductList(string AccessKey, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginProductList(AccessKey, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AndroidIOS.ArrayOfXElement AndroidIOS.AndroidIOSoap.EndProductList(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndProductList(System.IAsyncResult result) {
             return base.Channel.EndProductList(result);
         }
         
@@ -95,11 +95,11 @@ namespace AndroidIOS {
         /// </summary>
         private System.IAsyncResult OnBeginProductList(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string p0 = ((string)(inValues[0]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginProductList(p0, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginProductList(p0, callback, asyncState);
         }
         
         private object[] OnEndProductList(System.IAsyncResult result) {
-            ArrayOfXElement retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndProductList(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndProductList(result);
             return new object[] {
                     retVal};
         }
@@ -138,12 +138,12 @@ namespace AndroidIOS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.BeginGetCategoryName(string AccessKey, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCategoryName(string AccessKey, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCategoryName(AccessKey, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AndroidIOS.ArrayOfXElement AndroidIOS.AndroidIOSoap.EndGetCategoryName(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetCategoryName(System.IAsyncResult result) {
             return base.Channel.EndGetCategoryName(result);
         }
         
@@ -152,11 +152,11 @@ namespace AndroidIOS {
         /// </summary>
         private System.IAsyncResult OnBeginGetCategoryName(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string p0 = ((string)(inValues[0]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginGetCategoryName(p0, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategoryName(p0, callback, asyncState);
         }
         
         private object[] OnEndGetCategoryName(System.IAsyncResult result) {
-            ArrayOfXElement retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndGetCategoryName(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetCategoryName(result);
             return new object[] {
                     retVal};
         }
@@ -191,12 +191,12 @@ namespace AndroidIOS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.BeginGetCategoryBanner(string AccessKey, int pagesize, int startpage, string filt, string order, string sort, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCategoryBanner(string AccessKey, int pagesize, int startpage, string filt, string order, string sort, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCategoryBanner(AccessKey, pagesize, startpage, filt, order, sort, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AndroidIOS.ArrayOfXElement AndroidIOS.AndroidIOSoap.EndGetCategoryBanner(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetCategoryBanner(System.IAsyncResult result) {
             return base.Channel.EndGetCategoryBanner(result);
         }
         
@@ -212,11 +212,11 @@ namespace AndroidIOS {
             string p3 = ((string)(inValues[3]));
             string p4 = ((string)(inValues[4]));
             string p5 = ((string)(inValues[5]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginGetCategoryBanner(p0, p1, p2, p3, p4, p5, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategoryBanner(p0, p1, p2, p3, p4, p5, callback, asyncState);
         }
         
         private object[] OnEndGetCategoryBanner(System.IAsyncResult result) {
-            ArrayOfXElement retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndGetCategoryBanner(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetCategoryBanner(result);
             return new object[] {
                     retVal};
         }
@@ -256,12 +256,12 @@ namespace AndroidIOS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.BeginAddWishList(string AccessKey, int CustomerID, int ProductID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginAddWishList(string AccessKey, int CustomerID, int ProductID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddWishList(AccessKey, CustomerID, ProductID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string AndroidIOS.AndroidIOSoap.EndAddWishList(System.IAsyncResult result) {
+        string AndroidIOSoap.EndAddWishList(System.IAsyncResult result) {
             return base.Channel.EndAddWishList(result);
         }
         
@@ -273,14 +273,14 @@ namespace AndroidIOS {
             string p0 = ((string)(inValues[0]));
             int p1 = ((int)(inValues[1]));
             int p2 = ((int)(inValues[2]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginAddWishList(p0, p1, p2, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginAddWishList(p0, p1, p2, callback, asyncState);
         }
         
         /// <summary>
         /// The service answers with a string, which handlers receive through the typed event args.
         /// </summary>
         private object[] OnEndAddWishList(System.IAsyncResult result) {
-            string retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndAddWishList(result);
+            string retVal = ((AndroidIOSoap)(this)).EndAddWishList(result);
             return new object[] {
                     retVal};
         }
@@ -313,12 +313,12 @@ namespace AndroidIOS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.BeginRemoveWishList(string AccessKey, int RecID, string CustommerID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginRemoveWishList(string AccessKey, int RecID, string CustommerID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginRemoveWishList(AccessKey, RecID, CustommerID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string AndroidIOS.AndroidIOSoap.EndRemoveWishList(System.IAsyncResult result) {
+        string AndroidIOSoap.EndRemoveWishList(System.IAsyncResult result) {
             return base.Channel.EndRemoveWishList(result);
         }
         
@@ -331,11 +331,11 @@ namespace AndroidIOS {
             string p0 = ((string)(inValues[0]));
             int p1 = ((int)(inValues[1]));
             string p2 = ((string)(inValues[2]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginRemoveWishList(p0, p1, p2, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginRemoveWishList(p0, p1, p2, callback, asyncState);
         }
         
         private object[] OnEndRemoveWishList(System.IAsyncResult result) {
-            string retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndRemoveWishList(result);
+            string retVal = ((AndroidIOSoap)(this)).EndRemoveWishList(result);
             return new object[] {
                     retVal};
         }
@@ -372,12 +372,12 @@ namespace AndroidIOS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.BeginAddCartProduct(string AccessKey, int CustomerID, int ProductID, int Qty, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginAddCartProduct(string AccessKey, int CustomerID, int ProductID, int Qty, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddCartProduct(AccessKey, CustomerID, ProductID, Qty, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string AndroidIOS.AndroidIOSoap.EndAddCartProduct(System.IAsyncResult result) {
+        string AndroidIOSoap.EndAddCartProduct(System.IAsyncResult result) {
             return base.Channel.EndAddCartProduct(result);
         }
         
@@ -390,11 +390,11 @@ namespace AndroidIOS {
             int p1 = ((int)(inValues[1]));
             int p2 = ((int)(inValues[2]));
             int p3 = ((int)(inValues[3]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginAddCartProduct(p0, p1, p2, p3, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginAddCartProduct(p0, p1, p2, p3, callback, asyncState);
         }
         
         private object[] OnEndAddCartProduct(System.IAsyncResult result) {
-            string retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndAddCartProduct(result);
+            string retVal = ((AndroidIOSoap)(this)).EndAddCartProduct(result);
             return new object[] {
                     retVal};
         }
@@ -428,12 +428,12 @@ namespace AndroidIOS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.BeginRemoveCartProduct(string AccessKey, int RecID, int CustomerID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginRemoveCartProduct(string AccessKey, int RecID, int CustomerID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginRemoveCartProduct(AccessKey, RecID, CustomerID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string AndroidIOS.AndroidIOSoap.EndRemoveCartProduct(System.IAsyncResult result) {
+        string AndroidIOSoap.EndRemoveCartProduct(System.IAsyncResult result) {
             return base.Channel.EndRemoveCartProduct(result);
         }
         
@@ -445,11 +445,11 @@ namespace AndroidIOS {
             string p0 = ((string)(inValues[0]));
             int p1 = ((int)(inValues[1]));
             int p2 = ((int)(inValues[2]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginRemoveCartProduct(p0, p1, p2, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginRemoveCartProduct(p0, p1, p2, callback, asyncState);
         }
         
         private object[] OnEndRemoveCartProduct(System.IAsyncResult result) {
-            string retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndRemoveCartProduct(result);
+            string retVal = ((AndroidIOSoap)(this)).EndRemoveCartProduct(result);
             return new object[] {
                     retVal};
         }
@@ -482,12 +482,12 @@ namespace AndroidIOS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.BeginGetVendorProductList(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetVendorProductList(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetVendorProductList(AccessKey, PageSize, StartPage, Product, Category, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AndroidIOS.ArrayOfXElement AndroidIOS.AndroidIOSoap.EndGetVendorProductList(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetVendorProductList(System.IAsyncResult result) {
             return base.Channel.EndGetVendorProductList(result);
         }
         
@@ -505,11 +505,11 @@ namespace AndroidIOS {
             string p6 = ((string)(inValues[6]));
             string p7 = ((string)(inValues[7]));
             int p8 = ((int)(inValues[8]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginGetVendorProductList(p0, p1, p2, p3, p4, p5, p6, p7, p8, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetVendorProductList(p0, p1, p2, p3, p4, p5, p6, p7, p8, callback, asyncState);
         }
         
         private object[] OnEndGetVendorProductList(System.IAsyncResult result) {
-            ArrayOfXElement retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndGetVendorProductList(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetVendorProductList(result);
             return new object[] {
                     retVal};
         }
@@ -552,7 +552,7 @@ namespace AndroidIOS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.BeginGetVProductImage(string AccessKey, int ProductID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetVProductImage(string AccessKey, int ProductID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetVProductImage(AccessKey, ProductID, callback, asyncState);
         }
         
@@ -561,7 +561,7 @@ namespace AndroidIOS {
         /// list operations.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        VProductImageCollection AndroidIOS.AndroidIOSoap.EndGetVProductImage(System.IAsyncResult result) {
+        VProductImageCollection AndroidIOSoap.EndGetVProductImage(System.IAsyncResult result) {
             return base.Channel.EndGetVProductImage(result);
         }
         
@@ -571,11 +571,11 @@ namespace AndroidIOS {
         private System.IAsyncResult OnBeginGetVProductImage(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string p0 = ((string)(inValues[0]));
             int p1 = ((int)(inValues[1]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).BeginGetVProductImage(p0, p1, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetVProductImage(p0, p1, callback, asyncState);
         }
         
         private object[] OnEndGetVProductImage(System.IAsyncResult result) {
-            VProductImageCollection retVal = ((AndroidIOS.AndroidIOSoap)(this)).EndGetVProductImage(result);
+            VProductImageCollection retVal = ((AndroidIOSoap)(this)).EndGetVProductImage(result);
             return new object[] {
                     retVal};
         }
@@ -607,12 +607,12 @@ namespace AndroidIOS {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult AndroidIOS.AndroidIOSoap.Begincheckgiftvoucher(string AccessKey, int ProductId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.Begincheckgiftvoucher(string AccessKey, int ProductId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.Begincheckgiftvoucher(AccessKey, ProductId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string AndroidIOS.AndroidIOSoap.Endcheckgiftvoucher(System.IAsyncResult result) {
+        string AndroidIOSoap.Endcheckgiftvoucher(System.IAsyncResult result) {
             return base.Channel.Endcheckgiftvoucher(result);
         }
         
@@ -622,11 +622,11 @@ namespace AndroidIOS {
         private System.IAsyncResult OnBegincheckgiftvoucher(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string p0 = ((string)(inValues[0]));
             int p1 = ((int)(inValues[1]));
-            return ((AndroidIOS.AndroidIOSoap)(this)).Begincheckgiftvoucher(p0, p1, callback, asyncState);
+            return ((AndroidIOSoap)(this)).Begincheckgiftvoucher(p0, p1, callback, asyncState);
         }
         
         private object[] OnEndcheckgiftvoucher(System.IAsyncResult result) {
-            string retVal = ((AndroidIOS.AndroidIOSoap)(this)).Endcheckgiftvoucher(result);
+            string retVal = ((AndroidIOSoap)(this)).Endcheckgiftvoucher(result);
             return new object[] {
                     retVal};
         }

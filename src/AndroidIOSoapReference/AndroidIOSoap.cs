@@ -1,14 +1,6 @@
 #pragma warning disable 1591
 
-namespace AndroidIOSoapReference {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.1056.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
-    public partial class ArrayOfXElement {
-    }
-
+namespace DorveVio {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GetVendorProductCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -145,7 +137,7 @@ namespace AndroidIOSoapReference {
         }
     }
 }
-namespace AndroidIOSoapReference {
+namespace DorveVio {
     
     public delegate void GetVendorProductCompletedEventHandler(object sender, GetVendorProductCompletedEventArgs e);
     
@@ -165,71 +157,514 @@ namespace AndroidIOSoapReference {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="AndroidIOSoapReference.AndroidIOSoap")]
+    [System.ServiceModel.XmlSerializerFormatAttribute()]
     public interface AndroidIOSoap {
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetNewsLetterList", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetNewsLetterList", ReplyAction="*")]
         System.IAsyncResult BeginGetNewsLetterList(string AccessKey, string Filter, System.AsyncCallback callback, object asyncState);
         
         ArrayOfXElement EndGetNewsLetterList(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCustomer", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCustomer", ReplyAction="*")]
         System.IAsyncResult BeginGetCustomer(string AccessKey, int CustomerID, string Email, System.AsyncCallback callback, object asyncState);
         
         CustomerCollection EndGetCustomer(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetVendorProduct", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetVendorProduct", ReplyAction="*")]
         System.IAsyncResult BeginGetVendorProduct(string AccessKey, int ProductID, string Code, System.AsyncCallback callback, object asyncState);
         
         VendorProductCollection EndGetVendorProduct(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetProductStatus", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductStatus", ReplyAction="*")]
         System.IAsyncResult BeginGetProductStatus(string AccessKey, int ProductID, System.AsyncCallback callback, object asyncState);
         
         int EndGetProductStatus(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetProductStockStatus", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductStockStatus", ReplyAction="*")]
         System.IAsyncResult BeginGetProductStockStatus(string AccessKey, int ProductID, System.AsyncCallback callback, object asyncState);
         
         int EndGetProductStockStatus(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetProductLongDesc", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductLongDesc", ReplyAction="*")]
         System.IAsyncResult BeginGetProductLongDesc(string AccessKey, int ProductID, string Code, System.AsyncCallback callback, object asyncState);
         
         string EndGetProductLongDesc(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetProductAttribute", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductAttribute", ReplyAction="*")]
         System.IAsyncResult BeginGetProductAttribute(string AccessKey, int ProductID, System.AsyncCallback callback, object asyncState);
         
         ArrayOfXElement EndGetProductAttribute(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRelProduct", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetRelProduct", ReplyAction="*")]
         System.IAsyncResult BeginGetRelProduct(string AccessKey, int ProductID, string Filter, System.AsyncCallback callback, object asyncState);
         
         ArrayOfXElement EndGetRelProduct(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetRelProductClient", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetRelProductClient", ReplyAction="*")]
         System.IAsyncResult BeginGetRelProductClient(string AccessKey, int ProductID, System.AsyncCallback callback, object asyncState);
         
         ArrayOfXElement EndGetRelProductClient(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCustomerList", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCustomerList", ReplyAction="*")]
         System.IAsyncResult BeginGetCustomerList(string AccessKey, int PageSize, int StartPage, string CusName, string Email, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
         
         ArrayOfXElement EndGetCustomerList(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetCustomerAddressList", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCustomerAddressList", ReplyAction="*")]
         System.IAsyncResult BeginGetCustomerAddressList(string AccessKey, int CustomerID, string Email, System.AsyncCallback callback, object asyncState);
         
         ArrayOfXElement EndGetCustomerAddressList(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetShopByCategoryLevel1", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetShopByCategoryLevel1", ReplyAction="*")]
         System.IAsyncResult BeginGetShopByCategoryLevel1(string AccessKey, string Category, System.AsyncCallback callback, object asyncState);
         
-        ArrayOfXElement EndGetShopByCategoryLevel1(System.IAsyncResult result);
+        ArrayOfXElement EndGetShopByCategoryLevel1(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAttributesByBrand", ReplyAction="*")]
+        System.IAsyncResult BeginGetAttributesByBrand(string AccessKey, string category, object[] AttrCaption, object[] Filter, object[] minimumprice, object[] maximumprice, System.AsyncCallback callback, object asyncState);
+        
+        AttributeListCollection[] EndGetAttributesByBrand(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategoryAndBrandForOffer", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategoryAndBrandForOffer(string AccessKey, string OfferName, int PageSize, int StartPage, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCategoryAndBrandForOffer(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetOfferAppliedProducts", ReplyAction="*")]
+        System.IAsyncResult BeginGetOfferAppliedProducts(string AccessKey, string CategoryName, string BrandName, string OfferName, int PageSize, int StartPage, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetOfferAppliedProducts(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetTotalOfferProducts", ReplyAction="*")]
+        System.IAsyncResult BeginGetTotalOfferProducts(string AccessKey, string CategoryName, string BrandName, int PageSize, int StartPage, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetTotalOfferProducts(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetBrandProducts", ReplyAction="*")]
+        System.IAsyncResult BeginGetBrandProducts(string AccessKey, string category, string Brandname, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetBrandProducts(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetBrandList", ReplyAction="*")]
+        System.IAsyncResult BeginGetBrandList(string AccessKey, string category, string filt, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetBrandList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetPriceCategory", ReplyAction="*")]
+        System.IAsyncResult BeginGetPriceCategory(string AccessKey, string category, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetPriceCategory(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSubCategory", ReplyAction="*")]
+        System.IAsyncResult BeginGetSubCategory(string AccessKey, string Filt, string category, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetSubCategory(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetShopByCategoryLevel2", ReplyAction="*")]
+        System.IAsyncResult BeginGetShopByCategoryLevel2(string AccessKey, string Category, string AttrCaption, string FieldValue, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetShopByCategoryLevel2(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetShopByCategoryLevel3", ReplyAction="*")]
+        System.IAsyncResult BeginGetShopByCategoryLevel3(string AccessKey, string Category, string features, long price1, long price2, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetShopByCategoryLevel3(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetShopByCategoryPrice", ReplyAction="*")]
+        System.IAsyncResult BeginGetShopByCategoryPrice(string AccessKey, string Category, string Brand, object[] AttrCaption, object[] Filter, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetShopByCategoryPrice(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetShopByCategoryPrices", ReplyAction="*")]
+        System.IAsyncResult BeginGetShopByCategoryPrices(string AccessKey, string Category, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetShopByCategoryPrices(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/StoreProcedure", ReplyAction="*")]
+        System.IAsyncResult BeginStoreProcedure(StoreProcedureRequest request, System.AsyncCallback callback, object asyncState);
+        
+        StoreProcedureResponse EndStoreProcedure(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCountryList", ReplyAction="*")]
+        System.IAsyncResult BeginGetCountryList(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCountryList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetStaff", ReplyAction="*")]
+        System.IAsyncResult BeginGetStaff(string AccessKey, int StaffId, string UserEmail, string Password, System.AsyncCallback callback, object asyncState);
+        
+        StaffCollection EndGetStaff(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCartProduct", ReplyAction="*")]
+        System.IAsyncResult BeginGetCartProduct(string AccessKey, int CustomerID, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCartProduct(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetChildCategory", ReplyAction="*")]
+        System.IAsyncResult BeginGetChildCategory(string AccessKey, int CategoryID, string CategoryCode, System.AsyncCallback callback, object asyncState);
+        
+        string[] EndGetChildCategory(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAttributeGroupID", ReplyAction="*")]
+        System.IAsyncResult BeginGetAttributeGroupID(string AccessKey, string Code, System.AsyncCallback callback, object asyncState);
+        
+        int EndGetAttributeGroupID(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAttributeID", ReplyAction="*")]
+        System.IAsyncResult BeginGetAttributeID(string AccessKey, string Code, System.AsyncCallback callback, object asyncState);
+        
+        int EndGetAttributeID(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAttributeCode", ReplyAction="*")]
+        System.IAsyncResult BeginGetAttributeCode(string AccessKey, string AttrID, System.AsyncCallback callback, object asyncState);
+        
+        string EndGetAttributeCode(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetWishList", ReplyAction="*")]
+        System.IAsyncResult BeginGetWishList(string AccessKey, int CustomerID, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetWishList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/Get_Homepage_offer", ReplyAction="*")]
+        System.IAsyncResult BeginGet_Homepage_offer(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGet_Homepage_offer(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/Get_Ebs_SaleOrder", ReplyAction="*")]
+        System.IAsyncResult BeginGet_Ebs_SaleOrder(string AccessKey, int SalesOrderID, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGet_Ebs_SaleOrder(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ProductList", ReplyAction="*")]
+        System.IAsyncResult BeginProductList(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndProductList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategoryName", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategoryName(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCategoryName(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategoryBanner", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategoryBanner(string AccessKey, int pagesize, int startpage, string filt, string order, string sort, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCategoryBanner(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/AddWishList", ReplyAction="*")]
+        System.IAsyncResult BeginAddWishList(string AccessKey, int CustomerID, int ProductID, System.AsyncCallback callback, object asyncState);
+        
+        string EndAddWishList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/RemoveWishList", ReplyAction="*")]
+        System.IAsyncResult BeginRemoveWishList(string AccessKey, int RecID, string CustommerID, System.AsyncCallback callback, object asyncState);
+        
+        string EndRemoveWishList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/AddCartProduct", ReplyAction="*")]
+        System.IAsyncResult BeginAddCartProduct(string AccessKey, int CustomerID, int ProductID, int Qty, System.AsyncCallback callback, object asyncState);
+        
+        string EndAddCartProduct(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/RemoveCartProduct", ReplyAction="*")]
+        System.IAsyncResult BeginRemoveCartProduct(string AccessKey, int RecID, int CustomerID, System.AsyncCallback callback, object asyncState);
+        
+        string EndRemoveCartProduct(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetVendorProductList", ReplyAction="*")]
+        System.IAsyncResult BeginGetVendorProductList(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetVendorProductList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetVProductImage", ReplyAction="*")]
+        System.IAsyncResult BeginGetVProductImage(string AccessKey, int ProductID, System.AsyncCallback callback, object asyncState);
+        
+        VProductImageCollection EndGetVProductImage(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/checkgiftvoucher", ReplyAction="*")]
+        System.IAsyncResult Begincheckgiftvoucher(string AccessKey, int ProductId, System.AsyncCallback callback, object asyncState);
+        
+        string Endcheckgiftvoucher(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/CheckIsGiftVoucher", ReplyAction="*")]
+        System.IAsyncResult BeginCheckIsGiftVoucher(string AccessKey, int ProductId, System.AsyncCallback callback, object asyncState);
+        
+        int EndCheckIsGiftVoucher(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/Getgiftvoucherlist", ReplyAction="*")]
+        System.IAsyncResult BeginGetgiftvoucherlist(string AccessKey, int pagesize, int startpage, string filt, string sort, string order, System.AsyncCallback callback, object asyncState);
+        
+        object EndGetgiftvoucherlist(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategoryMenu", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategoryMenu(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        MenuList[] EndGetCategoryMenu(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/UpdateCustomerPassword", ReplyAction="*")]
+        System.IAsyncResult BeginUpdateCustomerPassword(string AccessKey, int CustomerID, string OldPassword, string NewPassword, System.AsyncCallback callback, object asyncState);
+        
+        string EndUpdateCustomerPassword(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/UpdateCustomerAddress", ReplyAction="*")]
+        System.IAsyncResult BeginUpdateCustomerAddress(string AccessKey, int CustomerID, AddressCollection Addr, System.AsyncCallback callback, object asyncState);
+        
+        string EndUpdateCustomerAddress(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/UpdateSaleOrder", ReplyAction="*")]
+        System.IAsyncResult BeginUpdateSaleOrder(string AccessKey, SalesOrderCollection SO, System.AsyncCallback callback, object asyncState);
+        
+        DocumentResult EndUpdateSaleOrder(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductLists1", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductLists1(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductLists1(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/UpdateCustomer", ReplyAction="*")]
+        System.IAsyncResult BeginUpdateCustomer(string AccessCode, CustomerCollection C, System.AsyncCallback callback, object asyncState);
+        
+        string EndUpdateCustomer(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ValidMobileLogin", ReplyAction="*")]
+        System.IAsyncResult BeginValidMobileLogin(string Phone, string Password, System.AsyncCallback callback, object asyncState);
+        
+        string EndValidMobileLogin(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/NewRegistration", ReplyAction="*")]
+        System.IAsyncResult BeginNewRegistration(string AccessKey, string Phone, System.AsyncCallback callback, object asyncState);
+        
+        string EndNewRegistration(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ValidateOTP", ReplyAction="*")]
+        System.IAsyncResult BeginValidateOTP(string AccessKey, string Phone, string OTP, System.AsyncCallback callback, object asyncState);
+        
+        string EndValidateOTP(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ResendOTP", ReplyAction="*")]
+        System.IAsyncResult BeginResendOTP(string AccessKey, string Phone, System.AsyncCallback callback, object asyncState);
+        
+        string EndResendOTP(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/UpdateMobileLogin", ReplyAction="*")]
+        System.IAsyncResult BeginUpdateMobileLogin(string AccessKey, string Phone, string NewPassword, System.AsyncCallback callback, object asyncState);
+        
+        string EndUpdateMobileLogin(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCustomeridFromMobileLogin", ReplyAction="*")]
+        System.IAsyncResult BeginGetCustomeridFromMobileLogin(string AccessKey, string Phone, string Password, System.AsyncCallback callback, object asyncState);
+        
+        int EndGetCustomeridFromMobileLogin(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAndroidVersion", ReplyAction="*")]
+        System.IAsyncResult BeginGetAndroidVersion(System.AsyncCallback callback, object asyncState);
+        
+        string EndGetAndroidVersion(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsInWishList", ReplyAction="*")]
+        System.IAsyncResult BeginIsInWishList(string AccessKey, int ProductId, int CustomerId, System.AsyncCallback callback, object asyncState);
+        
+        string EndIsInWishList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsInCartList", ReplyAction="*")]
+        System.IAsyncResult BeginIsInCartList(string AccessKey, int ProductId, int CustomerId, System.AsyncCallback callback, object asyncState);
+        
+        string EndIsInCartList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/RemoveWishFromProduct", ReplyAction="*")]
+        System.IAsyncResult BeginRemoveWishFromProduct(string AccessKey, int ProductId, string CustomerId, System.AsyncCallback callback, object asyncState);
+        
+        string EndRemoveWishFromProduct(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/RemoveCartProducts", ReplyAction="*")]
+        System.IAsyncResult BeginRemoveCartProducts(string AccessKey, int ProductId, string CustomerId, System.AsyncCallback callback, object asyncState);
+        
+        string EndRemoveCartProducts(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/DeleteCart", ReplyAction="*")]
+        System.IAsyncResult BeginDeleteCart(string AccessKey, string CustomerId, System.AsyncCallback callback, object asyncState);
+        
+        string EndDeleteCart(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ValidateLogin", ReplyAction="*")]
+        System.IAsyncResult BeginValidateLogin(string Email, string Password, System.AsyncCallback callback, object asyncState);
+        
+        string EndValidateLogin(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsAddressExists", ReplyAction="*")]
+        System.IAsyncResult BeginIsAddressExists(string AccessKey, UserGroup UserGroup, AddressCollection AC, System.AsyncCallback callback, object asyncState);
+        
+        bool EndIsAddressExists(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetTestimonial", ReplyAction="*")]
+        System.IAsyncResult BeginGetTestimonial(string AccessKey, int PageSize, int StartPage, string Filt, string Sort, string Order, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetTestimonial(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetTestimonialCustomer", ReplyAction="*")]
+        System.IAsyncResult BeginGetTestimonialCustomer(string AccessKey, int Top, string Filt, string Sort, string Order, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetTestimonialCustomer(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetRPgrSP", ReplyAction="*")]
+        System.IAsyncResult BeginGetRPgrSP(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetRPgrSP(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetTutorial", ReplyAction="*")]
+        System.IAsyncResult BeginGetTutorial(string AccessKey, string Filt, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetTutorial(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetOffer", ReplyAction="*")]
+        System.IAsyncResult BeginGetOffer(string AccessKey, int OfferId, System.AsyncCallback callback, object asyncState);
+        
+        OfferCollection EndGetOffer(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetOfferList", ReplyAction="*")]
+        System.IAsyncResult BeginGetOfferList(string AccessKey, int PageSize, int StartPage, string OfferName, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetOfferList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetHotDeals", ReplyAction="*")]
+        System.IAsyncResult BeginGetHotDeals(string AccessKey, int PageSize, int StartPage, string Filter, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetHotDeals(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetBottomBanner", ReplyAction="*")]
+        System.IAsyncResult BeginGetBottomBanner(string AccessKey, int PageSize, int StartPage, string Filter, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetBottomBanner(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetHomepageBanner", ReplyAction="*")]
+        System.IAsyncResult BeginGetHomepageBanner(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetHomepageBanner(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAuditLogList", ReplyAction="*")]
+        System.IAsyncResult BeginGetAuditLogList(string AccessKey, string StartDate, string EndDate, int PageSize, int StartPage, TransType TransType, string SortField, string SortOrder, string filt, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetAuditLogList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAuditLogDetail", ReplyAction="*")]
+        System.IAsyncResult BeginGetAuditLogDetail(string AccessKey, int LogID, System.AsyncCallback callback, object asyncState);
+        
+        string EndGetAuditLogDetail(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSaleOrderStatusList", ReplyAction="*")]
+        System.IAsyncResult BeginGetSaleOrderStatusList(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetSaleOrderStatusList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCoupon", ReplyAction="*")]
+        System.IAsyncResult BeginGetCoupon(string AccessKey, int CouponID, System.AsyncCallback callback, object asyncState);
+        
+        CouponCollection EndGetCoupon(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCouponList", ReplyAction="*")]
+        System.IAsyncResult BeginGetCouponList(string AccessKey, int PageSize, int StartPage, string Filter, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCouponList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAddress", ReplyAction="*")]
+        System.IAsyncResult BeginGetAddress(string AccessKey, int AddressID, System.AsyncCallback callback, object asyncState);
+        
+        AddressCollection EndGetAddress(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSaleOrderEmi", ReplyAction="*")]
+        System.IAsyncResult BeginGetSaleOrderEmi(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetSaleOrderEmi(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSaleOrder", ReplyAction="*")]
+        System.IAsyncResult BeginGetSaleOrder(string AccessKey, int TransID, System.AsyncCallback callback, object asyncState);
+        
+        SalesOrderCollection EndGetSaleOrder(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetTrackSaleOrder", ReplyAction="*")]
+        System.IAsyncResult BeginGetTrackSaleOrder(string AccessKey, string DocNo, System.AsyncCallback callback, object asyncState);
+        
+        SalesOrderCollection EndGetTrackSaleOrder(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSaleOrderList", ReplyAction="*")]
+        System.IAsyncResult BeginGetSaleOrderList(string AccessKey, int CustomerID, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetSaleOrderList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSaleOrderLists", ReplyAction="*")]
+        System.IAsyncResult BeginGetSaleOrderLists(string AccessKey, string StartDate, string EndDate, int PageSize, int StartPage, string BillName, string Status, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetSaleOrderLists(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSaleOrder_List", ReplyAction="*")]
+        System.IAsyncResult BeginGetSaleOrder_List(string AccessKey, string StartDate, string EndDate, int PageSize, int StartPage, string BillName, string Status, string SortField, string SortOrder, string VendorCode, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetSaleOrder_List(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSaleList", ReplyAction="*")]
+        System.IAsyncResult BeginGetSaleList(string AccessKey, string StartDate, string EndDate, int PageSize, int StartPage, string BillName, string Status, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetSaleList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSale_List", ReplyAction="*")]
+        System.IAsyncResult BeginGetSale_List(string AccessKey, string StartDate, string EndDate, int PageSize, int StartPage, string BillName, string Status, string SortField, string SortOrder, string Vendorcode, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetSale_List(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSale", ReplyAction="*")]
+        System.IAsyncResult BeginGetSale(string AccessKey, int TransID, System.AsyncCallback callback, object asyncState);
+        
+        SaleCollection EndGetSale(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetDocumentNumber", ReplyAction="*")]
+        System.IAsyncResult BeginGetDocumentNumber(string AccessKey, string DocumentName, System.AsyncCallback callback, object asyncState);
+        
+        string EndGetDocumentNumber(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAttributeList", ReplyAction="*")]
+        System.IAsyncResult BeginGetAttributeList(string AccessKey, int PageSize, int StartPage, string AttrCode, string AttrCaption, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetAttributeList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAttributeFieldTypes", ReplyAction="*")]
+        System.IAsyncResult BeginGetAttributeFieldTypes(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        GetAttributeFieldTypesResponseGetAttributeFieldTypesResult EndGetAttributeFieldTypes(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAttribute", ReplyAction="*")]
+        System.IAsyncResult BeginGetAttribute(string AccessKey, int AttrID, System.AsyncCallback callback, object asyncState);
+        
+        AttributeCollection EndGetAttribute(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategoryList", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategoryList(string AccessKey, int PageSize, int StartPage, string CatCode, string CatCaption, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCategoryList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategoryListForMenu", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategoryListForMenu(string AccessKey, int PageSize, int StartPage, string CatCode, string CatCaption, string Filter, string SortField, string SortOrder, int IsEnabled, string IsActive, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCategoryListForMenu(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategory_List", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategory_List(string AccessKey, int PageSize, int StartPage, string CatCode, string CatCaption, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCategory_List(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetSearch", ReplyAction="*")]
+        System.IAsyncResult BeginGetSearch(string AccessKey, int PageSize, int StartPage, string StDate, string EndDate, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetSearch(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategoryList_backup_15_06", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategoryList_backup_15_06(string AccessKey, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCategoryList_backup_15_06(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAttributeGroupList", ReplyAction="*")]
+        System.IAsyncResult BeginGetAttributeGroupList(string AccessKey, int PageSize, int StartPage, string AttrCode, string AttrCaption, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetAttributeGroupList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductListSAP", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductListSAP(string AccessKey, int PageSize, int StartPage, string Product, string Category, string SAPCode, int Status, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductListSAP(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductListSAP1", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductListSAP1(string AccessKey, string Product, string Category, string SAPCode, int Status, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductListSAP1(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductListNonSAP", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductListNonSAP(string AccessKey, int PageSize, int StartPage, string Filter, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductListNonSAP(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductList", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductList(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductList(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductLists", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductLists(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, string Notify, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductLists(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetMostlyViewed", ReplyAction="*")]
+        System.IAsyncResult BeginGetMostlyViewed(string AccessKey, int PageSize, int StartPage, string Filter, string Sort, string Order, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetMostlyViewed(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetMostlyViewedTop", ReplyAction="*")]
+        System.IAsyncResult BeginGetMostlyViewedTop(string AccessKey, string Top, string Filter, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetMostlyViewedTop(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductWithFeatures", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductWithFeatures(string AccessKey, int PageSize, int StartPage, string Category, object[] AttrCaption, object[] Filter, object[] minimumprice, object[] maximumprice, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductWithFeatures(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductCategorywise", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductCategorywise(string AccessKey, int PageSize, int StartPage, string Category, string AttrCaption, string FieldValue, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductCategorywise(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductPricewise", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductPricewise(string AccessKey, int PageSize, int StartPage, string Category, int MinPrice, int MaxPrice, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductPricewise(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductList_backup_15_06", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductList_backup_15_06(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductList_backup_15_06(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetOfferProducts", ReplyAction="*")]
+        System.IAsyncResult BeginGetOfferProducts(string AccessKey, int PageSize, int StartPage, string OfferName, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetOfferProducts(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetHomeProduct", ReplyAction="*")]
+        System.IAsyncResult BeginGetHomeProduct(string AccessKey, int Homepagecount, int LatestProdCount, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetHomeProduct(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductComparison", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductComparison(string AccessKey, int[] ProductID, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProductComparison(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetAttributeGroup", ReplyAction="*")]
+        System.IAsyncResult BeginGetAttributeGroup(string AccessKey, int GroupID, System.AsyncCallback callback, object asyncState);
+        
+        AttributeGroupCollection EndGetAttributeGroup(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategoryTitle", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategoryTitle(string AccessKey, string CatCode, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetCategoryTitle(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductID", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductID(string AccessKey, string product, System.AsyncCallback callback, object asyncState);
+        
+        int EndGetProductID(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProductTitle", ReplyAction="*")]
+        System.IAsyncResult BeginGetProductTitle(string AccessKey, int Product_id, System.AsyncCallback callback, object asyncState);
+        
+        GetProductTitleResponseGetProductTitleResult EndGetProductTitle(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetCategory", ReplyAction="*")]
+        System.IAsyncResult BeginGetCategory(string AccessKey, int CatID, string CatCode, System.AsyncCallback callback, object asyncState);
+        
+        CategoryCollection EndGetCategory(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetDocument", ReplyAction="*")]
+        System.IAsyncResult BeginGetDocument(string AccessKey, string DocumentName, System.AsyncCallback callback, object asyncState);
+        
+        DocumentCollection EndGetDocument(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProduct", ReplyAction="*")]
+        System.IAsyncResult BeginGetProduct(string AccessKey, string category, System.AsyncCallback callback, object asyncState);
+        
+        ArrayOfXElement EndGetProduct(System.IAsyncResult result);        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetProducts", ReplyAction="*")]
+        System.IAsyncResult BeginGetProducts(string AccessKey, int ProductID, string Code, System.AsyncCallback callback, object asyncState);
+        
+        ProductCollection EndGetProducts(System.IAsyncResult result);
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
         
         public void GetProductsAsync(string AccessKey, int ProductID, string Code, object userState) {

@@ -2,10 +2,9 @@ namespace DorveVio {
     using System;
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using DorveVio.AndroidIOS;
     
     
-    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>, DorveVio.AndroidIOS.AndroidIOSoap {
+    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
         
         #region GetCategoryList
         /// <summary>
@@ -27,7 +26,7 @@ namespace DorveVio {
             // Calls through the interface so the explicit implementation runs, and that one
             // forwards to the channel. This keeps the begin/end pair on the same path as callers
             // who use the interface directly.
-            return ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).BeginGetCategoryList(AccessKey, PageSize, StartPage, CatCode, CatCaption, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategoryList(AccessKey, PageSize, StartPage, CatCode, CatCaption, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         /// <summary>
@@ -36,7 +35,7 @@ namespace DorveVio {
         /// are.
         /// </summary>
         private object[] OnEndGetCategoryList(System.IAsyncResult result) {
-            DorveVio.AndroidIOS.ArrayOfXElement retVal = ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).EndGetCategoryList(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetCategoryList(result);
             return new object[] {
                     retVal};
         }
@@ -50,7 +49,7 @@ namespace DorveVio {
             if ((this.GetCategoryListCompleted != null)) {
                 // The state object is always the InvokeAsyncCompletedEventArgs that ClientBase
                 // builds for this operation. Any other object here would fail the cast.
-                System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are passed through unchanged. Handlers must check
                 // Error before they read the result, because the result is not valid after a
                 // failure.
@@ -102,14 +101,14 @@ namespace DorveVio {
         /// the event-based GetCategoryListForMenuAsync instead of calling begin/end directly.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.AndroidIOS.AndroidIOSoap.BeginGetCategoryListForMenu(string AccessKey, int PageSize, int StartPage, string CatCode, string CatCaption, string Filter, string SortField, string SortOrder, int IsEnabled, string IsActive, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCategoryListForMenu(string AccessKey, int PageSize, int StartPage, string CatCode, string CatCaption, string Filter, string SortField, string SortOrder, int IsEnabled, string IsActive, System.AsyncCallback callback, object asyncState) {
             // Forwards straight to the channel. Transport errors come out of the matching End
             // call, not from here.
             return base.Channel.BeginGetCategoryListForMenu(AccessKey, PageSize, StartPage, CatCode, CatCaption, Filter, SortField, SortOrder, IsEnabled, IsActive, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.AndroidIOS.ArrayOfXElement DorveVio.AndroidIOS.AndroidIOSoap.EndGetCategoryListForMenu(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetCategoryListForMenu(System.IAsyncResult result) {
             return base.Channel.EndGetCategoryListForMenu(result);
         }
         
@@ -128,7 +127,7 @@ namespace DorveVio {
             string SortOrder = ((string)(inValues[7]));
             int IsEnabled = ((int)(inValues[8]));
             string IsActive = ((string)(inValues[9]));
-            return ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).BeginGetCategoryListForMenu(AccessKey, PageSize, StartPage, CatCode, CatCaption, Filter, SortField, SortOrder, IsEnabled, IsActive, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategoryListForMenu(AccessKey, PageSize, StartPage, CatCode, CatCaption, Filter, SortField, SortOrder, IsEnabled, IsActive, callback, asyncState);
         }
         
         /// <summary>
@@ -136,7 +135,7 @@ namespace DorveVio {
         /// GetCategoryListForMenuCompletedEventArgs.
         /// </summary>
         private object[] OnEndGetCategoryListForMenu(System.IAsyncResult result) {
-            DorveVio.AndroidIOS.ArrayOfXElement retVal = ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).EndGetCategoryListForMenu(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetCategoryListForMenu(result);
             return new object[] {
                     retVal};
         }
@@ -147,7 +146,7 @@ namespace DorveVio {
         /// </summary>
         private void OnGetCategoryListForMenuCompleted(object state) {
             if ((this.GetCategoryListForMenuCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCategoryListForMenuCompleted(this, new GetCategoryListForMenuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -195,14 +194,14 @@ namespace DorveVio {
         /// Explicit interface member; app code normally goes through GetCategory_ListAsync.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.AndroidIOS.AndroidIOSoap.BeginGetCategory_List(string AccessKey, int PageSize, int StartPage, string CatCode, string CatCaption, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCategory_List(string AccessKey, int PageSize, int StartPage, string CatCode, string CatCaption, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
             // Same parameter list as GetCategoryList, but it calls a separate service operation.
             // Keep the two apart when changing either one.
             return base.Channel.BeginGetCategory_List(AccessKey, PageSize, StartPage, CatCode, CatCaption, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.AndroidIOS.ArrayOfXElement DorveVio.AndroidIOS.AndroidIOSoap.EndGetCategory_List(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetCategory_List(System.IAsyncResult result) {
             return base.Channel.EndGetCategory_List(result);
         }
         
@@ -220,14 +219,14 @@ namespace DorveVio {
             string SortField = ((string)(inValues[6]));
             string SortOrder = ((string)(inValues[7]));
             int IsEnabled = ((int)(inValues[8]));
-            return ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).BeginGetCategory_List(AccessKey, PageSize, StartPage, CatCode, CatCaption, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategory_List(AccessKey, PageSize, StartPage, CatCode, CatCaption, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         /// <summary>
         /// Single-element result array that GetCategory_ListCompletedEventArgs reads.
         /// </summary>
         private object[] OnEndGetCategory_List(System.IAsyncResult result) {
-            DorveVio.AndroidIOS.ArrayOfXElement retVal = ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).EndGetCategory_List(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetCategory_List(result);
             return new object[] {
                     retVal};
         }
@@ -238,7 +237,7 @@ namespace DorveVio {
         /// </summary>
         private void OnGetCategory_ListCompleted(object state) {
             if ((this.GetCategory_ListCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCategory_ListCompleted(this, new GetCategory_ListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -283,14 +282,14 @@ namespace DorveVio {
         /// the usual entry point.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.AndroidIOS.AndroidIOSoap.BeginGetSearch(string AccessKey, int PageSize, int StartPage, string StDate, string EndDate, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetSearch(string AccessKey, int PageSize, int StartPage, string StDate, string EndDate, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
             // StDate and EndDate travel as strings. No parsing or format check happens on this
             // side, so the caller must supply whatever format the service accepts.
             return base.Channel.BeginGetSearch(AccessKey, PageSize, StartPage, StDate, EndDate, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.AndroidIOS.ArrayOfXElement DorveVio.AndroidIOS.AndroidIOSoap.EndGetSearch(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetSearch(System.IAsyncResult result) {
             return base.Channel.EndGetSearch(result);
         }
         
@@ -308,14 +307,14 @@ namespace DorveVio {
             string SortField = ((string)(inValues[6]));
             string SortOrder = ((string)(inValues[7]));
             int IsEnabled = ((int)(inValues[8]));
-            return ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).BeginGetSearch(AccessKey, PageSize, StartPage, StDate, EndDate, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetSearch(AccessKey, PageSize, StartPage, StDate, EndDate, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         /// <summary>
         /// Wraps the search result as element 0 of e.Results.
         /// </summary>
         private object[] OnEndGetSearch(System.IAsyncResult result) {
-            DorveVio.AndroidIOS.ArrayOfXElement retVal = ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).EndGetSearch(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetSearch(result);
             return new object[] {
                     retVal};
         }
@@ -326,7 +325,7 @@ namespace DorveVio {
         /// </summary>
         private void OnGetSearchCompleted(object state) {
             if ((this.GetSearchCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSearchCompleted(this, new GetSearchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -372,12 +371,12 @@ namespace DorveVio {
         /// paging, filter or sort.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.AndroidIOS.AndroidIOSoap.BeginGetCategoryList_backup_15_06(string AccessKey, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCategoryList_backup_15_06(string AccessKey, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCategoryList_backup_15_06(AccessKey, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.AndroidIOS.ArrayOfXElement DorveVio.AndroidIOS.AndroidIOSoap.EndGetCategoryList_backup_15_06(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetCategoryList_backup_15_06(System.IAsyncResult result) {
             return base.Channel.EndGetCategoryList_backup_15_06(result);
         }
         
@@ -387,14 +386,14 @@ namespace DorveVio {
         /// </summary>
         private System.IAsyncResult OnBeginGetCategoryList_backup_15_06(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
-            return ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).BeginGetCategoryList_backup_15_06(AccessKey, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategoryList_backup_15_06(AccessKey, callback, asyncState);
         }
         
         /// <summary>
         /// Single-element result array for GetCategoryList_backup_15_06CompletedEventArgs.
         /// </summary>
         private object[] OnEndGetCategoryList_backup_15_06(System.IAsyncResult result) {
-            DorveVio.AndroidIOS.ArrayOfXElement retVal = ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).EndGetCategoryList_backup_15_06(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetCategoryList_backup_15_06(result);
             return new object[] {
                     retVal};
         }
@@ -404,7 +403,7 @@ namespace DorveVio {
         /// </summary>
         private void OnGetCategoryList_backup_15_06Completed(object state) {
             if ((this.GetCategoryList_backup_15_06Completed != null)) {
-                System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCategoryList_backup_15_06Completed(this, new GetCategoryList_backup_15_06CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -440,12 +439,12 @@ namespace DorveVio {
         /// Explicit interface member; the usual entry point is GetAttributeGroupListAsync.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.AndroidIOS.AndroidIOSoap.BeginGetAttributeGroupList(string AccessKey, int PageSize, int StartPage, string AttrCode, string AttrCaption, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetAttributeGroupList(string AccessKey, int PageSize, int StartPage, string AttrCode, string AttrCaption, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAttributeGroupList(AccessKey, PageSize, StartPage, AttrCode, AttrCaption, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.AndroidIOS.ArrayOfXElement DorveVio.AndroidIOS.AndroidIOSoap.EndGetAttributeGroupList(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetAttributeGroupList(System.IAsyncResult result) {
             return base.Channel.EndGetAttributeGroupList(result);
         }
         
@@ -463,14 +462,14 @@ namespace DorveVio {
             string SortField = ((string)(inValues[6]));
             string SortOrder = ((string)(inValues[7]));
             int IsEnabled = ((int)(inValues[8]));
-            return ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).BeginGetAttributeGroupList(AccessKey, PageSize, StartPage, AttrCode, AttrCaption, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetAttributeGroupList(AccessKey, PageSize, StartPage, AttrCode, AttrCaption, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         /// <summary>
         /// Wraps the attribute group result as element 0 of e.Results.
         /// </summary>
         private object[] OnEndGetAttributeGroupList(System.IAsyncResult result) {
-            DorveVio.AndroidIOS.ArrayOfXElement retVal = ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).EndGetAttributeGroupList(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetAttributeGroupList(result);
             return new object[] {
                     retVal};
         }
@@ -480,7 +479,7 @@ namespace DorveVio {
         /// </summary>
         private void OnGetAttributeGroupListCompleted(object state) {
             if ((this.GetAttributeGroupListCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetAttributeGroupListCompleted(this, new GetAttributeGroupListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -525,12 +524,12 @@ namespace DorveVio {
         /// GetProductListSAPAsync.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.AndroidIOS.AndroidIOSoap.BeginGetProductListSAP(string AccessKey, int PageSize, int StartPage, string Product, string Category, string SAPCode, int Status, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetProductListSAP(string AccessKey, int PageSize, int StartPage, string Product, string Category, string SAPCode, int Status, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProductListSAP(AccessKey, PageSize, StartPage, Product, Category, SAPCode, Status, SortField, SortOrder, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.AndroidIOS.ArrayOfXElement DorveVio.AndroidIOS.AndroidIOSoap.EndGetProductListSAP(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetProductListSAP(System.IAsyncResult result) {
             return base.Channel.EndGetProductListSAP(result);
         }
         
@@ -549,14 +548,14 @@ namespace DorveVio {
             int Status = ((int)(inValues[6]));
             string SortField = ((string)(inValues[7]));
             string SortOrder = ((string)(inValues[8]));
-            return ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).BeginGetProductListSAP(AccessKey, PageSize, StartPage, Product, Category, SAPCode, Status, SortField, SortOrder, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetProductListSAP(AccessKey, PageSize, StartPage, Product, Category, SAPCode, Status, SortField, SortOrder, callback, asyncState);
         }
         
         /// <summary>
         /// Single-element result array for GetProductListSAPCompletedEventArgs.
         /// </summary>
         private object[] OnEndGetProductListSAP(System.IAsyncResult result) {
-            DorveVio.AndroidIOS.ArrayOfXElement retVal = ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).EndGetProductListSAP(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetProductListSAP(result);
             return new object[] {
                     retVal};
         }
@@ -566,7 +565,7 @@ namespace DorveVio {
         /// </summary>
         private void OnGetProductListSAPCompleted(object state) {
             if ((this.GetProductListSAPCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetProductListSAPCompleted(this, new GetProductListSAPCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -612,12 +611,12 @@ namespace DorveVio {
         /// result comes back in one response.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.AndroidIOS.AndroidIOSoap.BeginGetProductListSAP1(string AccessKey, string Product, string Category, string SAPCode, int Status, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetProductListSAP1(string AccessKey, string Product, string Category, string SAPCode, int Status, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProductListSAP1(AccessKey, Product, Category, SAPCode, Status, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.AndroidIOS.ArrayOfXElement DorveVio.AndroidIOS.AndroidIOSoap.EndGetProductListSAP1(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetProductListSAP1(System.IAsyncResult result) {
             return base.Channel.EndGetProductListSAP1(result);
         }
         
@@ -630,14 +629,14 @@ namespace DorveVio {
             string Category = ((string)(inValues[2]));
             string SAPCode = ((string)(inValues[3]));
             int Status = ((int)(inValues[4]));
-            return ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).BeginGetProductListSAP1(AccessKey, Product, Category, SAPCode, Status, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetProductListSAP1(AccessKey, Product, Category, SAPCode, Status, callback, asyncState);
         }
         
         /// <summary>
         /// Wraps the result as element 0 of e.Results.
         /// </summary>
         private object[] OnEndGetProductListSAP1(System.IAsyncResult result) {
-            DorveVio.AndroidIOS.ArrayOfXElement retVal = ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).EndGetProductListSAP1(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetProductListSAP1(result);
             return new object[] {
                     retVal};
         }
@@ -647,7 +646,7 @@ namespace DorveVio {
         /// </summary>
         private void OnGetProductListSAP1Completed(object state) {
             if ((this.GetProductListSAP1Completed != null)) {
-                System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetProductListSAP1Completed(this, new GetProductListSAP1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -688,12 +687,12 @@ namespace DorveVio {
         /// of product, category and code fields.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.AndroidIOS.AndroidIOSoap.BeginGetProductListNonSAP(string AccessKey, int PageSize, int StartPage, string Filter, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetProductListNonSAP(string AccessKey, int PageSize, int StartPage, string Filter, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProductListNonSAP(AccessKey, PageSize, StartPage, Filter, SortField, SortOrder, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.AndroidIOS.ArrayOfXElement DorveVio.AndroidIOS.AndroidIOSoap.EndGetProductListNonSAP(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetProductListNonSAP(System.IAsyncResult result) {
             return base.Channel.EndGetProductListNonSAP(result);
         }
         
@@ -707,14 +706,14 @@ namespace DorveVio {
             string Filter = ((string)(inValues[3]));
             string SortField = ((string)(inValues[4]));
             string SortOrder = ((string)(inValues[5]));
-            return ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).BeginGetProductListNonSAP(AccessKey, PageSize, StartPage, Filter, SortField, SortOrder, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetProductListNonSAP(AccessKey, PageSize, StartPage, Filter, SortField, SortOrder, callback, asyncState);
         }
         
         /// <summary>
         /// Wraps the result as element 0 of e.Results for GetProductListNonSAPCompletedEventArgs.
         /// </summary>
         private object[] OnEndGetProductListNonSAP(System.IAsyncResult result) {
-            DorveVio.AndroidIOS.ArrayOfXElement retVal = ((DorveVio.AndroidIOS.AndroidIOSoap)(this)).EndGetProductListNonSAP(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetProductListNonSAP(result);
             return new object[] {
                     retVal};
         }
@@ -725,7 +724,7 @@ namespace DorveVio {
         /// </summary>
         private void OnGetProductListNonSAPCompleted(object state) {
             if ((this.GetProductListNonSAPCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.AndroidIOS.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetProductListNonSAPCompleted(this, new GetProductListNonSAPCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using Xamarin.Forms;
 using System.Linq;
 using System.IO;
-using DorveVio.service;
 using System.ServiceModel;
 using DorveVio.Helpers;
 

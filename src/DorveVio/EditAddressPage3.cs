@@ -19,7 +19,7 @@ namespace DorveVio
 		{
 			// Matching against the saved State is exact, so a stored value must equal an entry
 			// here character for character, including any spaces.
-			state_list=new string[]{"TamilNadu"," Maharashtra","Kerala","AndhraPradesh","Pondicherry"};
+			this.state_list=new string[]{"TamilNadu"," Maharashtra","Kerala","AndhraPradesh","Pondicherry"};
 
 			Padding = new Thickness (10, 10, 10, 10);
 			BackgroundColor = clsGlobal.ios_bgd;

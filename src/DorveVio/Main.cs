@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using Xamarin.Forms;
 using System.ServiceModel;
 using DorveVio.Helpers;
-using DorveVio.Spinnerss;
 using System.IO;
 
 namespace DorveVio

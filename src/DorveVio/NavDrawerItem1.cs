@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Xamarin.Forms;
 using System.Collections.ObjectModel;
-using org.elnelor.dorvevio.com;
 
 namespace DorveVio
 {

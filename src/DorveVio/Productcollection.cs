@@ -1,3 +1,5 @@
+using DorveVio;
+
 namespace DorveVio
 {
     public class Productcollection

@@ -29,6 +29,9 @@ namespace DorveVio
         //API Access Key
         public static string AccessKey = "YOUR_ACCESS_KEY";
 
+        //Service address (the phone stand-in sets it from SHOP_SERVICE_URL)
+        public static string ServiceUrl = "http://api.shop-portal.example/v1/androidio.asmx";
+
         public clsGlobal()
         {
             bhb = new BasicHttpBinding();
@@ -39,7 +42,7 @@ namespace DorveVio
             bhb.CloseTimeout = TimeSpan.Parse("00:10:00");
             bhb.ReceiveTimeout = TimeSpan.Parse("00:10:00");
             bhb.SendTimeout = TimeSpan.Parse("00:10:00");
-            client = new AndroidIOSoapClient(bhb, new EndpointAddress("http://api.shop-portal.example/v1/androidio.asmx"));
+            client = new AndroidIOSoapClient(bhb, new EndpointAddress(ServiceUrl));
         }
 
         public static Color color = Color.FromHex("#da251e");
@@ -55,7 +58,7 @@ namespace DorveVio
             bhb.CloseTimeout = TimeSpan.Parse("00:05:00");
             bhb.ReceiveTimeout = TimeSpan.Parse("00:05:00");
             bhb.SendTimeout = TimeSpan.Parse("00:05:00");
-            client = new AndroidIOSoapClient(bhb, new EndpointAddress("http://api.shop-portal.example/v1/androidio.asmx"));
+            client = new AndroidIOSoapClient(bhb, new EndpointAddress(ServiceUrl));
             return client;
         }
 
@@ -69,7 +72,7 @@ namespace DorveVio
             bhb.CloseTimeout = TimeSpan.Parse("00:05:00");
             bhb.ReceiveTimeout = TimeSpan.Parse("00:05:00");
             bhb.SendTimeout = TimeSpan.Parse("00:05:00");
-            client = new AndroidIOSoapClient(bhb, new EndpointAddress("http://api.shop-portal.example/v1/androidio.asmx"));
+            client = new AndroidIOSoapClient(bhb, new EndpointAddress(ServiceUrl));
             return client;
         }
 

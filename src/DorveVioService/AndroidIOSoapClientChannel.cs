@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DorveVioService {
+namespace DorveVio {
     
     public partial class AndroidIOSoapClient {
         

@@ -1,4 +1,4 @@
-namespace HttpService
+namespace DorveVio
 {
     using System;
     using System.CodeDom.Compiler;

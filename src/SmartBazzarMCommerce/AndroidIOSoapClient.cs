@@ -1,10 +1,10 @@
-namespace SmartBazzarMCommerce {
+namespace DorveVio {
     using System.ComponentModel;
     using System;
     using System.Xml.Serialization;
     
     
-    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>, SmartBazzarMCommerce.AndroidIOSoap {
+    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
         
         /// <summary>
         /// The three delegates are created on first use and cached in fields, so later calls reuse
@@ -12,10 +12,10 @@ namespace SmartBazzarMCommerce {
         /// </summary>
         public void checkgiftvoucherAsync(string AccessKey, int ProductId, object userState) {
             if ((this.onBegincheckgiftvoucherDelegate == null)) {
-                this.onBegincheckgiftvoucherDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBegincheckgiftvoucher);
+                this.onBegincheckgiftvoucherDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBegincheckgiftvoucher);
             }
             if ((this.onEndcheckgiftvoucherDelegate == null)) {
-                this.onEndcheckgiftvoucherDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndcheckgiftvoucher);
+                this.onEndcheckgiftvoucherDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndcheckgiftvoucher);
             }
             if ((this.oncheckgiftvoucherCompletedDelegate == null)) {
                 this.oncheckgiftvoucherCompletedDelegate = new System.Threading.SendOrPostCallback(this.OncheckgiftvoucherCompleted);
@@ -34,12 +34,12 @@ namespace SmartBazzarMCommerce {
         /// sent.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginCheckIsGiftVoucher(string AccessKey, int ProductId, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginCheckIsGiftVoucher(string AccessKey, int ProductId, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCheckIsGiftVoucher(AccessKey, ProductId, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int SmartBazzarMCommerce.AndroidIOSoap.EndCheckIsGiftVoucher(System.IAsyncResult result) {
+        int AndroidIOSoap.EndCheckIsGiftVoucher(System.IAsyncResult result) {
             return base.Channel.EndCheckIsGiftVoucher(result);
         }
         
@@ -53,7 +53,7 @@ namespace SmartBazzarMCommerce {
             // Calling through the interface cast reaches the explicit implementation above. A
             // direct call on this would not compile, because that member is not public on the
             // class.
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginCheckIsGiftVoucher(AccessKey, ProductId, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginCheckIsGiftVoucher(AccessKey, ProductId, callback, asyncState);
         }
         
         /// <summary>
@@ -63,7 +63,7 @@ namespace SmartBazzarMCommerce {
         private object[] OnEndCheckIsGiftVoucher(System.IAsyncResult result) {
             // If the service faulted or the channel failed, End rethrows the exception.
             // InvokeAsync catches it and reports it through Error instead of Results.
-            int retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndCheckIsGiftVoucher(result);
+            int retVal = ((AndroidIOSoap)(this)).EndCheckIsGiftVoucher(result);
             return new object[] {
                     retVal};
         }
@@ -73,11 +73,11 @@ namespace SmartBazzarMCommerce {
         /// </summary>
         private void OnCheckIsGiftVoucherCompleted(object state) {
             if ((this.CheckIsGiftVoucherCompleted != null)) {
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 // A new args object is built around the same Results array. When Error is set,
                 // reading the typed result from the args is expected to throw rather than return a
                 // value.
-                this.CheckIsGiftVoucherCompleted(this, new SmartBazzarMCommerce.CheckIsGiftVoucherCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CheckIsGiftVoucherCompleted(this, new CheckIsGiftVoucherCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -96,10 +96,10 @@ namespace SmartBazzarMCommerce {
         /// </summary>
         public void CheckIsGiftVoucherAsync(string AccessKey, int ProductId, object userState) {
             if ((this.onBeginCheckIsGiftVoucherDelegate == null)) {
-                this.onBeginCheckIsGiftVoucherDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginCheckIsGiftVoucher);
+                this.onBeginCheckIsGiftVoucherDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginCheckIsGiftVoucher);
             }
             if ((this.onEndCheckIsGiftVoucherDelegate == null)) {
-                this.onEndCheckIsGiftVoucherDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndCheckIsGiftVoucher);
+                this.onEndCheckIsGiftVoucherDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndCheckIsGiftVoucher);
             }
             if ((this.onCheckIsGiftVoucherCompletedDelegate == null)) {
                 this.onCheckIsGiftVoucherCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCheckIsGiftVoucherCompleted);
@@ -118,10 +118,10 @@ namespace SmartBazzarMCommerce {
         /// </summary>
         public void GetgiftvoucherlistAsync(string AccessKey, int pagesize, int startpage, string filt, string sort, string order, object userState) {
             if ((this.onBeginGetgiftvoucherlistDelegate == null)) {
-                this.onBeginGetgiftvoucherlistDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetgiftvoucherlist);
+                this.onBeginGetgiftvoucherlistDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetgiftvoucherlist);
             }
             if ((this.onEndGetgiftvoucherlistDelegate == null)) {
-                this.onEndGetgiftvoucherlistDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndGetgiftvoucherlist);
+                this.onEndGetgiftvoucherlistDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndGetgiftvoucherlist);
             }
             if ((this.onGetgiftvoucherlistCompletedDelegate == null)) {
                 this.onGetgiftvoucherlistCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetgiftvoucherlistCompleted);
@@ -136,12 +136,12 @@ namespace SmartBazzarMCommerce {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginGetgiftvoucherlist(string AccessKey, int pagesize, int startpage, string filt, string sort, string order, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetgiftvoucherlist(string AccessKey, int pagesize, int startpage, string filt, string sort, string order, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetgiftvoucherlist(AccessKey, pagesize, startpage, filt, sort, order, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        object SmartBazzarMCommerce.AndroidIOSoap.EndGetgiftvoucherlist(System.IAsyncResult result) {
+        object AndroidIOSoap.EndGetgiftvoucherlist(System.IAsyncResult result) {
             return base.Channel.EndGetgiftvoucherlist(result);
         }
         
@@ -157,7 +157,7 @@ namespace SmartBazzarMCommerce {
             string filt = ((string)(inValues[3]));
             string sort = ((string)(inValues[4]));
             string order = ((string)(inValues[5]));
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginGetgiftvoucherlist(AccessKey, pagesize, startpage, filt, sort, order, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetgiftvoucherlist(AccessKey, pagesize, startpage, filt, sort, order, callback, asyncState);
         }
         
         /// <summary>
@@ -166,7 +166,7 @@ namespace SmartBazzarMCommerce {
         /// array.
         /// </summary>
         private object[] OnEndGetgiftvoucherlist(System.IAsyncResult result) {
-            object retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndGetgiftvoucherlist(result);
+            object retVal = ((AndroidIOSoap)(this)).EndGetgiftvoucherlist(result);
             return new object[] {
                     retVal};
         }
@@ -184,8 +184,8 @@ namespace SmartBazzarMCommerce {
                 // The state handed to a completion callback by InvokeAsync is always its
                 // InvokeAsyncCompletedEventArgs. A cast failure here would point to the callback
                 // being wired to some other source.
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetgiftvoucherlistCompleted(this, new SmartBazzarMCommerce.GetgiftvoucherlistCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetgiftvoucherlistCompleted(this, new GetgiftvoucherlistCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -202,10 +202,10 @@ namespace SmartBazzarMCommerce {
         /// </summary>
         public void GetCategoryMenuAsync(string AccessKey, object userState) {
             if ((this.onBeginGetCategoryMenuDelegate == null)) {
-                this.onBeginGetCategoryMenuDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetCategoryMenu);
+                this.onBeginGetCategoryMenuDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetCategoryMenu);
             }
             if ((this.onEndGetCategoryMenuDelegate == null)) {
-                this.onEndGetCategoryMenuDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndGetCategoryMenu);
+                this.onEndGetCategoryMenuDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndGetCategoryMenu);
             }
             if ((this.onGetCategoryMenuCompletedDelegate == null)) {
                 this.onGetCategoryMenuCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCategoryMenuCompleted);
@@ -215,18 +215,18 @@ namespace SmartBazzarMCommerce {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginGetCategoryMenu(string AccessKey, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCategoryMenu(string AccessKey, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCategoryMenu(AccessKey, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SmartBazzarMCommerce.MenuList[] SmartBazzarMCommerce.AndroidIOSoap.EndGetCategoryMenu(System.IAsyncResult result) {
+        MenuList[] AndroidIOSoap.EndGetCategoryMenu(System.IAsyncResult result) {
             return base.Channel.EndGetCategoryMenu(result);
         }
         
         private System.IAsyncResult OnBeginGetCategoryMenu(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginGetCategoryMenu(AccessKey, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategoryMenu(AccessKey, callback, asyncState);
         }
         
         /// <summary>
@@ -234,15 +234,15 @@ namespace SmartBazzarMCommerce {
         /// Handlers should allow for both.
         /// </summary>
         private object[] OnEndGetCategoryMenu(System.IAsyncResult result) {
-            SmartBazzarMCommerce.MenuList[] retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndGetCategoryMenu(result);
+            MenuList[] retVal = ((AndroidIOSoap)(this)).EndGetCategoryMenu(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetCategoryMenuCompleted(object state) {
             if ((this.GetCategoryMenuCompleted != null)) {
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetCategoryMenuCompleted(this, new SmartBazzarMCommerce.GetCategoryMenuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetCategoryMenuCompleted(this, new GetCategoryMenuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -260,10 +260,10 @@ namespace SmartBazzarMCommerce {
         /// </summary>
         public void UpdateCustomerPasswordAsync(string AccessKey, int CustomerID, string OldPassword, string NewPassword, object userState) {
             if ((this.onBeginUpdateCustomerPasswordDelegate == null)) {
-                this.onBeginUpdateCustomerPasswordDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginUpdateCustomerPassword);
+                this.onBeginUpdateCustomerPasswordDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginUpdateCustomerPassword);
             }
             if ((this.onEndUpdateCustomerPasswordDelegate == null)) {
-                this.onEndUpdateCustomerPasswordDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndUpdateCustomerPassword);
+                this.onEndUpdateCustomerPasswordDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndUpdateCustomerPassword);
             }
             if ((this.onUpdateCustomerPasswordCompletedDelegate == null)) {
                 this.onUpdateCustomerPasswordCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateCustomerPasswordCompleted);
@@ -276,12 +276,12 @@ namespace SmartBazzarMCommerce {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginUpdateCustomerPassword(string AccessKey, int CustomerID, string OldPassword, string NewPassword, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginUpdateCustomerPassword(string AccessKey, int CustomerID, string OldPassword, string NewPassword, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateCustomerPassword(AccessKey, CustomerID, OldPassword, NewPassword, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SmartBazzarMCommerce.AndroidIOSoap.EndUpdateCustomerPassword(System.IAsyncResult result) {
+        string AndroidIOSoap.EndUpdateCustomerPassword(System.IAsyncResult result) {
             return base.Channel.EndUpdateCustomerPassword(result);
         }
         
@@ -294,19 +294,19 @@ namespace SmartBazzarMCommerce {
             int CustomerID = ((int)(inValues[1]));
             string OldPassword = ((string)(inValues[2]));
             string NewPassword = ((string)(inValues[3]));
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginUpdateCustomerPassword(AccessKey, CustomerID, OldPassword, NewPassword, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginUpdateCustomerPassword(AccessKey, CustomerID, OldPassword, NewPassword, callback, asyncState);
         }
         
         private object[] OnEndUpdateCustomerPassword(System.IAsyncResult result) {
-            string retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndUpdateCustomerPassword(result);
+            string retVal = ((AndroidIOSoap)(this)).EndUpdateCustomerPassword(result);
             return new object[] {
                     retVal};
         }
         
         private void OnUpdateCustomerPasswordCompleted(object state) {
             if ((this.UpdateCustomerPasswordCompleted != null)) {
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateCustomerPasswordCompleted(this, new SmartBazzarMCommerce.UpdateCustomerPasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UpdateCustomerPasswordCompleted(this, new UpdateCustomerPasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -322,12 +322,12 @@ namespace SmartBazzarMCommerce {
         /// The Addr collection goes into the argument array by reference. Changing it before the
         /// request is serialized would change what is sent.
         /// </summary>
-        public void UpdateCustomerAddressAsync(string AccessKey, int CustomerID, SmartBazzarMCommerce.AddressCollection Addr, object userState) {
+        public void UpdateCustomerAddressAsync(string AccessKey, int CustomerID, AddressCollection Addr, object userState) {
             if ((this.onBeginUpdateCustomerAddressDelegate == null)) {
-                this.onBeginUpdateCustomerAddressDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginUpdateCustomerAddress);
+                this.onBeginUpdateCustomerAddressDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginUpdateCustomerAddress);
             }
             if ((this.onEndUpdateCustomerAddressDelegate == null)) {
-                this.onEndUpdateCustomerAddressDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndUpdateCustomerAddress);
+                this.onEndUpdateCustomerAddressDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndUpdateCustomerAddress);
             }
             if ((this.onUpdateCustomerAddressCompletedDelegate == null)) {
                 this.onUpdateCustomerAddressCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateCustomerAddressCompleted);
@@ -339,12 +339,12 @@ namespace SmartBazzarMCommerce {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginUpdateCustomerAddress(string AccessKey, int CustomerID, SmartBazzarMCommerce.AddressCollection Addr, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginUpdateCustomerAddress(string AccessKey, int CustomerID, AddressCollection Addr, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateCustomerAddress(AccessKey, CustomerID, Addr, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SmartBazzarMCommerce.AndroidIOSoap.EndUpdateCustomerAddress(System.IAsyncResult result) {
+        string AndroidIOSoap.EndUpdateCustomerAddress(System.IAsyncResult result) {
             return base.Channel.EndUpdateCustomerAddress(result);
         }
         
@@ -355,27 +355,27 @@ namespace SmartBazzarMCommerce {
         private System.IAsyncResult OnBeginUpdateCustomerAddress(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             int CustomerID = ((int)(inValues[1]));
-            SmartBazzarMCommerce.AddressCollection Addr = ((SmartBazzarMCommerce.AddressCollection)(inValues[2]));
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginUpdateCustomerAddress(AccessKey, CustomerID, Addr, callback, asyncState);
+            AddressCollection Addr = ((AddressCollection)(inValues[2]));
+            return ((AndroidIOSoap)(this)).BeginUpdateCustomerAddress(AccessKey, CustomerID, Addr, callback, asyncState);
         }
         
         private object[] OnEndUpdateCustomerAddress(System.IAsyncResult result) {
-            string retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndUpdateCustomerAddress(result);
+            string retVal = ((AndroidIOSoap)(this)).EndUpdateCustomerAddress(result);
             return new object[] {
                     retVal};
         }
         
         private void OnUpdateCustomerAddressCompleted(object state) {
             if ((this.UpdateCustomerAddressCompleted != null)) {
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateCustomerAddressCompleted(this, new SmartBazzarMCommerce.UpdateCustomerAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UpdateCustomerAddressCompleted(this, new UpdateCustomerAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         /// <summary>
         /// Passes a null userState to the full overload.
         /// </summary>
-        public void UpdateCustomerAddressAsync(string AccessKey, int CustomerID, SmartBazzarMCommerce.AddressCollection Addr) {
+        public void UpdateCustomerAddressAsync(string AccessKey, int CustomerID, AddressCollection Addr) {
             this.UpdateCustomerAddressAsync(AccessKey, CustomerID, Addr, null);
         }
         
@@ -383,12 +383,12 @@ namespace SmartBazzarMCommerce {
         /// The sales order collection is passed as is. The DocumentResult reply reaches the caller
         /// through UpdateSaleOrderCompleted.
         /// </summary>
-        public void UpdateSaleOrderAsync(string AccessKey, SmartBazzarMCommerce.SalesOrderCollection SO, object userState) {
+        public void UpdateSaleOrderAsync(string AccessKey, SalesOrderCollection SO, object userState) {
             if ((this.onBeginUpdateSaleOrderDelegate == null)) {
-                this.onBeginUpdateSaleOrderDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginUpdateSaleOrder);
+                this.onBeginUpdateSaleOrderDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginUpdateSaleOrder);
             }
             if ((this.onEndUpdateSaleOrderDelegate == null)) {
-                this.onEndUpdateSaleOrderDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndUpdateSaleOrder);
+                this.onEndUpdateSaleOrderDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndUpdateSaleOrder);
             }
             if ((this.onUpdateSaleOrderCompletedDelegate == null)) {
                 this.onUpdateSaleOrderCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateSaleOrderCompleted);
@@ -399,34 +399,34 @@ namespace SmartBazzarMCommerce {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginUpdateSaleOrder(string AccessKey, SmartBazzarMCommerce.SalesOrderCollection SO, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginUpdateSaleOrder(string AccessKey, SalesOrderCollection SO, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateSaleOrder(AccessKey, SO, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SmartBazzarMCommerce.DocumentResult SmartBazzarMCommerce.AndroidIOSoap.EndUpdateSaleOrder(System.IAsyncResult result) {
+        DocumentResult AndroidIOSoap.EndUpdateSaleOrder(System.IAsyncResult result) {
             return base.Channel.EndUpdateSaleOrder(result);
         }
         
         private System.IAsyncResult OnBeginUpdateSaleOrder(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
-            SmartBazzarMCommerce.SalesOrderCollection SO = ((SmartBazzarMCommerce.SalesOrderCollection)(inValues[1]));
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginUpdateSaleOrder(AccessKey, SO, callback, asyncState);
+            SalesOrderCollection SO = ((SalesOrderCollection)(inValues[1]));
+            return ((AndroidIOSoap)(this)).BeginUpdateSaleOrder(AccessKey, SO, callback, asyncState);
         }
         
         /// <summary>
         /// The DocumentResult is wrapped at index 0 for UpdateSaleOrderCompletedEventArgs.
         /// </summary>
         private object[] OnEndUpdateSaleOrder(System.IAsyncResult result) {
-            SmartBazzarMCommerce.DocumentResult retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndUpdateSaleOrder(result);
+            DocumentResult retVal = ((AndroidIOSoap)(this)).EndUpdateSaleOrder(result);
             return new object[] {
                     retVal};
         }
         
         private void OnUpdateSaleOrderCompleted(object state) {
             if ((this.UpdateSaleOrderCompleted != null)) {
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateSaleOrderCompleted(this, new SmartBazzarMCommerce.UpdateSaleOrderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UpdateSaleOrderCompleted(this, new UpdateSaleOrderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -434,7 +434,7 @@ namespace SmartBazzarMCommerce {
         /// Passes a null userState. Order submissions started back to back then raise
         /// UpdateSaleOrderCompleted with nothing to match them by.
         /// </summary>
-        public void UpdateSaleOrderAsync(string AccessKey, SmartBazzarMCommerce.SalesOrderCollection SO) {
+        public void UpdateSaleOrderAsync(string AccessKey, SalesOrderCollection SO) {
             this.UpdateSaleOrderAsync(AccessKey, SO, null);
         }
         
@@ -444,10 +444,10 @@ namespace SmartBazzarMCommerce {
         /// </summary>
         public void GetProductLists1Async(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, object userState) {
             if ((this.onBeginGetProductLists1Delegate == null)) {
-                this.onBeginGetProductLists1Delegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetProductLists1);
+                this.onBeginGetProductLists1Delegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetProductLists1);
             }
             if ((this.onEndGetProductLists1Delegate == null)) {
-                this.onEndGetProductLists1Delegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndGetProductLists1);
+                this.onEndGetProductLists1Delegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndGetProductLists1);
             }
             if ((this.onGetProductLists1CompletedDelegate == null)) {
                 this.onGetProductLists1CompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetProductLists1Completed);
@@ -465,12 +465,12 @@ namespace SmartBazzarMCommerce {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginGetProductLists1(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetProductLists1(string AccessKey, int PageSize, int StartPage, string Product, string Category, string Filter, string SortField, string SortOrder, int IsEnabled, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProductLists1(AccessKey, PageSize, StartPage, Product, Category, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SmartBazzarMCommerce.ArrayOfXElement SmartBazzarMCommerce.AndroidIOSoap.EndGetProductLists1(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetProductLists1(System.IAsyncResult result) {
             return base.Channel.EndGetProductLists1(result);
         }
         
@@ -489,7 +489,7 @@ namespace SmartBazzarMCommerce {
             string SortField = ((string)(inValues[6]));
             string SortOrder = ((string)(inValues[7]));
             int IsEnabled = ((int)(inValues[8]));
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginGetProductLists1(AccessKey, PageSize, StartPage, Product, Category, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetProductLists1(AccessKey, PageSize, StartPage, Product, Category, Filter, SortField, SortOrder, IsEnabled, callback, asyncState);
         }
         
         /// <summary>
@@ -497,15 +497,15 @@ namespace SmartBazzarMCommerce {
         /// left to the event handler.
         /// </summary>
         private object[] OnEndGetProductLists1(System.IAsyncResult result) {
-            SmartBazzarMCommerce.ArrayOfXElement retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndGetProductLists1(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetProductLists1(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetProductLists1Completed(object state) {
             if ((this.GetProductLists1Completed != null)) {
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetProductLists1Completed(this, new SmartBazzarMCommerce.GetProductLists1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetProductLists1Completed(this, new GetProductLists1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -520,12 +520,12 @@ namespace SmartBazzarMCommerce {
         /// This operation names its key parameter AccessCode where the others say AccessKey. The
         /// value still goes in slot 0.
         /// </summary>
-        public void UpdateCustomerAsync(string AccessCode, SmartBazzarMCommerce.CustomerCollection C, object userState) {
+        public void UpdateCustomerAsync(string AccessCode, CustomerCollection C, object userState) {
             if ((this.onBeginUpdateCustomerDelegate == null)) {
-                this.onBeginUpdateCustomerDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginUpdateCustomer);
+                this.onBeginUpdateCustomerDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginUpdateCustomer);
             }
             if ((this.onEndUpdateCustomerDelegate == null)) {
-                this.onEndUpdateCustomerDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndUpdateCustomer);
+                this.onEndUpdateCustomerDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndUpdateCustomer);
             }
             if ((this.onUpdateCustomerCompletedDelegate == null)) {
                 this.onUpdateCustomerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateCustomerCompleted);
@@ -536,38 +536,38 @@ namespace SmartBazzarMCommerce {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginUpdateCustomer(string AccessCode, SmartBazzarMCommerce.CustomerCollection C, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginUpdateCustomer(string AccessCode, CustomerCollection C, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateCustomer(AccessCode, C, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SmartBazzarMCommerce.AndroidIOSoap.EndUpdateCustomer(System.IAsyncResult result) {
+        string AndroidIOSoap.EndUpdateCustomer(System.IAsyncResult result) {
             return base.Channel.EndUpdateCustomer(result);
         }
         
         private System.IAsyncResult OnBeginUpdateCustomer(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessCode = ((string)(inValues[0]));
-            SmartBazzarMCommerce.CustomerCollection C = ((SmartBazzarMCommerce.CustomerCollection)(inValues[1]));
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginUpdateCustomer(AccessCode, C, callback, asyncState);
+            CustomerCollection C = ((CustomerCollection)(inValues[1]));
+            return ((AndroidIOSoap)(this)).BeginUpdateCustomer(AccessCode, C, callback, asyncState);
         }
         
         private object[] OnEndUpdateCustomer(System.IAsyncResult result) {
-            string retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndUpdateCustomer(result);
+            string retVal = ((AndroidIOSoap)(this)).EndUpdateCustomer(result);
             return new object[] {
                     retVal};
         }
         
         private void OnUpdateCustomerCompleted(object state) {
             if ((this.UpdateCustomerCompleted != null)) {
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateCustomerCompleted(this, new SmartBazzarMCommerce.UpdateCustomerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.UpdateCustomerCompleted(this, new UpdateCustomerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         /// <summary>
         /// Passes a null userState to the full overload.
         /// </summary>
-        public void UpdateCustomerAsync(string AccessCode, SmartBazzarMCommerce.CustomerCollection C) {
+        public void UpdateCustomerAsync(string AccessCode, CustomerCollection C) {
             this.UpdateCustomerAsync(AccessCode, C, null);
         }
         
@@ -577,10 +577,10 @@ namespace SmartBazzarMCommerce {
         /// </summary>
         public void ValidMobileLoginAsync(string Phone, string Password, object userState) {
             if ((this.onBeginValidMobileLoginDelegate == null)) {
-                this.onBeginValidMobileLoginDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginValidMobileLogin);
+                this.onBeginValidMobileLoginDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginValidMobileLogin);
             }
             if ((this.onEndValidMobileLoginDelegate == null)) {
-                this.onEndValidMobileLoginDelegate = new System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.EndOperationDelegate(this.OnEndValidMobileLogin);
+                this.onEndValidMobileLoginDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndValidMobileLogin);
             }
             if ((this.onValidMobileLoginCompletedDelegate == null)) {
                 this.onValidMobileLoginCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnValidMobileLoginCompleted);
@@ -591,12 +591,12 @@ namespace SmartBazzarMCommerce {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginValidMobileLogin(string Phone, string Password, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginValidMobileLogin(string Phone, string Password, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginValidMobileLogin(Phone, Password, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SmartBazzarMCommerce.AndroidIOSoap.EndValidMobileLogin(System.IAsyncResult result) {
+        string AndroidIOSoap.EndValidMobileLogin(System.IAsyncResult result) {
             return base.Channel.EndValidMobileLogin(result);
         }
         
@@ -606,19 +606,19 @@ namespace SmartBazzarMCommerce {
         private System.IAsyncResult OnBeginValidMobileLogin(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string Phone = ((string)(inValues[0]));
             string Password = ((string)(inValues[1]));
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginValidMobileLogin(Phone, Password, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginValidMobileLogin(Phone, Password, callback, asyncState);
         }
         
         private object[] OnEndValidMobileLogin(System.IAsyncResult result) {
-            string retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndValidMobileLogin(result);
+            string retVal = ((AndroidIOSoap)(this)).EndValidMobileLogin(result);
             return new object[] {
                     retVal};
         }
         
         private void OnValidMobileLoginCompleted(object state) {
             if ((this.ValidMobileLoginCompleted != null)) {
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ValidMobileLoginCompleted(this, new SmartBazzarMCommerce.ValidMobileLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.ValidMobileLoginCompleted(this, new ValidMobileLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -634,12 +634,12 @@ namespace SmartBazzarMCommerce {
         /// NewRegistrationCompleted through OnEndNewRegistration.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult SmartBazzarMCommerce.AndroidIOSoap.BeginNewRegistration(string AccessKey, string Phone, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginNewRegistration(string AccessKey, string Phone, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginNewRegistration(AccessKey, Phone, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string SmartBazzarMCommerce.AndroidIOSoap.EndNewRegistration(System.IAsyncResult result) {
+        string AndroidIOSoap.EndNewRegistration(System.IAsyncResult result) {
             return base.Channel.EndNewRegistration(result);
         }
         
@@ -650,11 +650,11 @@ namespace SmartBazzarMCommerce {
         private System.IAsyncResult OnBeginNewRegistration(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             string Phone = ((string)(inValues[1]));
-            return ((SmartBazzarMCommerce.AndroidIOSoap)(this)).BeginNewRegistration(AccessKey, Phone, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginNewRegistration(AccessKey, Phone, callback, asyncState);
         }
         
         private object[] OnEndNewRegistration(System.IAsyncResult result) {
-            string retVal = ((SmartBazzarMCommerce.AndroidIOSoap)(this)).EndNewRegistration(result);
+            string retVal = ((AndroidIOSoap)(this)).EndNewRegistration(result);
             return new object[] {
                     retVal};
         }
@@ -665,8 +665,8 @@ namespace SmartBazzarMCommerce {
         /// </summary>
         private void OnNewRegistrationCompleted(object state) {
             if ((this.NewRegistrationCompleted != null)) {
-                System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SmartBazzarMCommerce.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.NewRegistrationCompleted(this, new SmartBazzarMCommerce.NewRegistrationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                this.NewRegistrationCompleted(this, new NewRegistrationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,4 +1,4 @@
-namespace DorveVio.AndIOserviceSathyauat {
+namespace DorveVio {
     using System;
     
     

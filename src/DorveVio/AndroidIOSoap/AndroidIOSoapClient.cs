@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DorveVio.AndroidIOSoap {
+namespace DorveVio {
     using System;
     using System.Diagnostics;
     using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-namespace DorveVio.Network {
+namespace DorveVio {
     using System;
     
     public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
@@ -410,7 +410,7 @@ namespace DorveVio.Network {
     }
 }
 
-namespace DorveVio.Network {
+namespace DorveVio {
     using System;
     using System.Xml.Linq;
 

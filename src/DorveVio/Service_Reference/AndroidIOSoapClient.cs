@@ -1,17 +1,17 @@
-namespace DorveVio.Service_Reference {
+namespace DorveVio {
     using System;
 
-    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<DorveVio.Service_Reference.AndroidIOSoap>, DorveVio.Service_Reference.AndroidIOSoap {
+    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetOfferProducts(string AccessKey, int PageSize, int StartPage, string OfferName, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetOfferProducts(string AccessKey, int PageSize, int StartPage, string OfferName, System.AsyncCallback callback, object asyncState) {
             // Explicit interface members only forward to the channel proxy. They are hidden from
             // editor browsing so callers use the event-based Async methods instead.
             return base.Channel.BeginGetOfferProducts(AccessKey, PageSize, StartPage, OfferName, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.ArrayOfXElement DorveVio.Service_Reference.AndroidIOSoap.EndGetOfferProducts(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetOfferProducts(System.IAsyncResult result) {
             return base.Channel.EndGetOfferProducts(result);
         }
         
@@ -29,7 +29,7 @@ namespace DorveVio.Service_Reference {
             // The cast to the interface is needed because BeginGetOfferProducts is implemented
             // explicitly and cannot be called through this directly. It goes on to the channel
             // call above.
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetOfferProducts(AccessKey, PageSize, StartPage, OfferName, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetOfferProducts(AccessKey, PageSize, StartPage, OfferName, callback, asyncState);
         }
         
         /// <summary>
@@ -38,7 +38,7 @@ namespace DorveVio.Service_Reference {
         /// e.Results, so the result must stay at index 0.
         /// </summary>
         private object[] OnEndGetOfferProducts(System.IAsyncResult result) {
-            DorveVio.Service_Reference.ArrayOfXElement retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetOfferProducts(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetOfferProducts(result);
             return new object[] {
                     retVal};
         }
@@ -92,12 +92,12 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetHomeProduct(string AccessKey, int Homepagecount, int LatestProdCount, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetHomeProduct(string AccessKey, int Homepagecount, int LatestProdCount, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetHomeProduct(AccessKey, Homepagecount, LatestProdCount, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.ArrayOfXElement DorveVio.Service_Reference.AndroidIOSoap.EndGetHomeProduct(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetHomeProduct(System.IAsyncResult result) {
             return base.Channel.EndGetHomeProduct(result);
         }
         
@@ -109,11 +109,11 @@ namespace DorveVio.Service_Reference {
             string AccessKey = ((string)(inValues[0]));
             int Homepagecount = ((int)(inValues[1]));
             int LatestProdCount = ((int)(inValues[2]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetHomeProduct(AccessKey, Homepagecount, LatestProdCount, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetHomeProduct(AccessKey, Homepagecount, LatestProdCount, callback, asyncState);
         }
         
         private object[] OnEndGetHomeProduct(System.IAsyncResult result) {
-            DorveVio.Service_Reference.ArrayOfXElement retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetHomeProduct(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetHomeProduct(result);
             return new object[] {
                     retVal};
         }
@@ -155,12 +155,12 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetProductComparison(string AccessKey, int[] ProductID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetProductComparison(string AccessKey, int[] ProductID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProductComparison(AccessKey, ProductID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.ArrayOfXElement DorveVio.Service_Reference.AndroidIOSoap.EndGetProductComparison(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetProductComparison(System.IAsyncResult result) {
             return base.Channel.EndGetProductComparison(result);
         }
         
@@ -174,11 +174,11 @@ namespace DorveVio.Service_Reference {
             // Changing it after GetProductComparisonAsync returns but before the request is sent
             // may change what is sent.
             int[] ProductID = ((int[])(inValues[1]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetProductComparison(AccessKey, ProductID, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetProductComparison(AccessKey, ProductID, callback, asyncState);
         }
         
         private object[] OnEndGetProductComparison(System.IAsyncResult result) {
-            DorveVio.Service_Reference.ArrayOfXElement retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetProductComparison(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetProductComparison(result);
             return new object[] {
                     retVal};
         }
@@ -215,12 +215,12 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetAttributeGroup(string AccessKey, int GroupID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetAttributeGroup(string AccessKey, int GroupID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAttributeGroup(AccessKey, GroupID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.AttributeGroupCollection DorveVio.Service_Reference.AndroidIOSoap.EndGetAttributeGroup(System.IAsyncResult result) {
+        AttributeGroupCollection AndroidIOSoap.EndGetAttributeGroup(System.IAsyncResult result) {
             return base.Channel.EndGetAttributeGroup(result);
         }
         
@@ -231,7 +231,7 @@ namespace DorveVio.Service_Reference {
         private System.IAsyncResult OnBeginGetAttributeGroup(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             int GroupID = ((int)(inValues[1]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetAttributeGroup(AccessKey, GroupID, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetAttributeGroup(AccessKey, GroupID, callback, asyncState);
         }
         
         /// <summary>
@@ -239,7 +239,7 @@ namespace DorveVio.Service_Reference {
         /// matching event arguments expose that type at index 0.
         /// </summary>
         private object[] OnEndGetAttributeGroup(System.IAsyncResult result) {
-            DorveVio.Service_Reference.AttributeGroupCollection retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetAttributeGroup(result);
+            AttributeGroupCollection retVal = ((AndroidIOSoap)(this)).EndGetAttributeGroup(result);
             return new object[] {
                     retVal};
         }
@@ -276,12 +276,12 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetCategoryTitle(string AccessKey, string CatCode, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCategoryTitle(string AccessKey, string CatCode, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCategoryTitle(AccessKey, CatCode, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.ArrayOfXElement DorveVio.Service_Reference.AndroidIOSoap.EndGetCategoryTitle(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetCategoryTitle(System.IAsyncResult result) {
             return base.Channel.EndGetCategoryTitle(result);
         }
         
@@ -292,11 +292,11 @@ namespace DorveVio.Service_Reference {
         private System.IAsyncResult OnBeginGetCategoryTitle(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             string CatCode = ((string)(inValues[1]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetCategoryTitle(AccessKey, CatCode, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategoryTitle(AccessKey, CatCode, callback, asyncState);
         }
         
         private object[] OnEndGetCategoryTitle(System.IAsyncResult result) {
-            DorveVio.Service_Reference.ArrayOfXElement retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetCategoryTitle(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetCategoryTitle(result);
             return new object[] {
                     retVal};
         }
@@ -333,12 +333,12 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetProductID(string AccessKey, string product, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetProductID(string AccessKey, string product, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProductID(AccessKey, product, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int DorveVio.Service_Reference.AndroidIOSoap.EndGetProductID(System.IAsyncResult result) {
+        int AndroidIOSoap.EndGetProductID(System.IAsyncResult result) {
             return base.Channel.EndGetProductID(result);
         }
         
@@ -349,13 +349,13 @@ namespace DorveVio.Service_Reference {
         private System.IAsyncResult OnBeginGetProductID(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             string product = ((string)(inValues[1]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetProductID(AccessKey, product, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetProductID(AccessKey, product, callback, asyncState);
         }
         
         private object[] OnEndGetProductID(System.IAsyncResult result) {
             // EndGetProductID returns an int, which is boxed into the result array. Whoever reads
             // e.Results[0] must unbox it as int.
-            int retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetProductID(result);
+            int retVal = ((AndroidIOSoap)(this)).EndGetProductID(result);
             return new object[] {
                     retVal};
         }
@@ -392,19 +392,19 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetProductTitle(string AccessKey, int Product_id, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetProductTitle(string AccessKey, int Product_id, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProductTitle(AccessKey, Product_id, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.GetProductTitleResponseGetProductTitleResult DorveVio.Service_Reference.AndroidIOSoap.EndGetProductTitle(System.IAsyncResult result) {
+        GetProductTitleResponseGetProductTitleResult AndroidIOSoap.EndGetProductTitle(System.IAsyncResult result) {
             return base.Channel.EndGetProductTitle(result);
         }
         
         private System.IAsyncResult OnBeginGetProductTitle(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             int Product_id = ((int)(inValues[1]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetProductTitle(AccessKey, Product_id, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetProductTitle(AccessKey, Product_id, callback, asyncState);
         }
         
         /// <summary>
@@ -412,7 +412,7 @@ namespace DorveVio.Service_Reference {
         /// placed at index 0 for GetProductTitleCompletedEventArgs.
         /// </summary>
         private object[] OnEndGetProductTitle(System.IAsyncResult result) {
-            DorveVio.Service_Reference.GetProductTitleResponseGetProductTitleResult retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetProductTitle(result);
+            GetProductTitleResponseGetProductTitleResult retVal = ((AndroidIOSoap)(this)).EndGetProductTitle(result);
             return new object[] {
                     retVal};
         }
@@ -449,12 +449,12 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetCategory(string AccessKey, int CatID, string CatCode, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCategory(string AccessKey, int CatID, string CatCode, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCategory(AccessKey, CatID, CatCode, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.CategoryCollection DorveVio.Service_Reference.AndroidIOSoap.EndGetCategory(System.IAsyncResult result) {
+        CategoryCollection AndroidIOSoap.EndGetCategory(System.IAsyncResult result) {
             return base.Channel.EndGetCategory(result);
         }
         
@@ -466,11 +466,11 @@ namespace DorveVio.Service_Reference {
             string AccessKey = ((string)(inValues[0]));
             int CatID = ((int)(inValues[1]));
             string CatCode = ((string)(inValues[2]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetCategory(AccessKey, CatID, CatCode, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategory(AccessKey, CatID, CatCode, callback, asyncState);
         }
         
         private object[] OnEndGetCategory(System.IAsyncResult result) {
-            DorveVio.Service_Reference.CategoryCollection retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetCategory(result);
+            CategoryCollection retVal = ((AndroidIOSoap)(this)).EndGetCategory(result);
             return new object[] {
                     retVal};
         }
@@ -508,12 +508,12 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetDocument(string AccessKey, string DocumentName, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetDocument(string AccessKey, string DocumentName, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetDocument(AccessKey, DocumentName, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.DocumentCollection DorveVio.Service_Reference.AndroidIOSoap.EndGetDocument(System.IAsyncResult result) {
+        DocumentCollection AndroidIOSoap.EndGetDocument(System.IAsyncResult result) {
             return base.Channel.EndGetDocument(result);
         }
         
@@ -524,11 +524,11 @@ namespace DorveVio.Service_Reference {
         private System.IAsyncResult OnBeginGetDocument(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             string DocumentName = ((string)(inValues[1]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetDocument(AccessKey, DocumentName, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetDocument(AccessKey, DocumentName, callback, asyncState);
         }
         
         private object[] OnEndGetDocument(System.IAsyncResult result) {
-            DorveVio.Service_Reference.DocumentCollection retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetDocument(result);
+            DocumentCollection retVal = ((AndroidIOSoap)(this)).EndGetDocument(result);
             return new object[] {
                     retVal};
         }
@@ -565,12 +565,12 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetProduct(string AccessKey, string category, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetProduct(string AccessKey, string category, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProduct(AccessKey, category, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.ArrayOfXElement DorveVio.Service_Reference.AndroidIOSoap.EndGetProduct(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetProduct(System.IAsyncResult result) {
             return base.Channel.EndGetProduct(result);
         }
         
@@ -581,11 +581,11 @@ namespace DorveVio.Service_Reference {
         private System.IAsyncResult OnBeginGetProduct(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             string category = ((string)(inValues[1]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetProduct(AccessKey, category, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetProduct(AccessKey, category, callback, asyncState);
         }
         
         private object[] OnEndGetProduct(System.IAsyncResult result) {
-            DorveVio.Service_Reference.ArrayOfXElement retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetProduct(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetProduct(result);
             return new object[] {
                     retVal};
         }
@@ -622,12 +622,12 @@ namespace DorveVio.Service_Reference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Service_Reference.AndroidIOSoap.BeginGetProducts(string AccessKey, int ProductID, string Code, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetProducts(string AccessKey, int ProductID, string Code, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProducts(AccessKey, ProductID, Code, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DorveVio.Service_Reference.ProductCollection DorveVio.Service_Reference.AndroidIOSoap.EndGetProducts(System.IAsyncResult result) {
+        ProductCollection AndroidIOSoap.EndGetProducts(System.IAsyncResult result) {
             return base.Channel.EndGetProducts(result);
         }
         
@@ -639,11 +639,11 @@ namespace DorveVio.Service_Reference {
             string AccessKey = ((string)(inValues[0]));
             int ProductID = ((int)(inValues[1]));
             string Code = ((string)(inValues[2]));
-            return ((DorveVio.Service_Reference.AndroidIOSoap)(this)).BeginGetProducts(AccessKey, ProductID, Code, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetProducts(AccessKey, ProductID, Code, callback, asyncState);
         }
         
         private object[] OnEndGetProducts(System.IAsyncResult result) {
-            DorveVio.Service_Reference.ProductCollection retVal = ((DorveVio.Service_Reference.AndroidIOSoap)(this)).EndGetProducts(result);
+            ProductCollection retVal = ((AndroidIOSoap)(this)).EndGetProducts(result);
             return new object[] {
                     retVal};
         }

@@ -1,45 +1,18 @@
-namespace DorveVio.Webservice {
+namespace DorveVio {
     using System.ComponentModel;
     using System;
     using System.Xml.Serialization;
     using System.ServiceModel;
 
-    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>, DorveVio.Webservice.AndroidIOSoap {
+    public partial class AndroidIOSoapClient : System.ServiceModel.ClientBase<AndroidIOSoap>, AndroidIOSoap {
         
-        /// <summary>
-        /// Each completion event in this class is raised once per finished call by its
-        /// On...Completed method, with the outcome in Results or Error. A handler attached after
-        /// the reply has arrived never sees it, because a completion with no subscriber is dropped.
-        /// </summary>
-        public event System.EventHandler<GetProductStatusCompletedEventArgs> GetProductStatusCompleted;
-        
-        public event System.EventHandler<GetProductStockStatusCompletedEventArgs> GetProductStockStatusCompleted;
-        
-        public event System.EventHandler<GetProductLongDescCompletedEventArgs> GetProductLongDescCompleted;
-        
-        public event System.EventHandler<GetProductAttributeCompletedEventArgs> GetProductAttributeCompleted;
-        
-        public event System.EventHandler<GetRelProductCompletedEventArgs> GetRelProductCompleted;
-        
-        public event System.EventHandler<GetRelProductClientCompletedEventArgs> GetRelProductClientCompleted;
-        
-        public event System.EventHandler<GetCustomerListCompletedEventArgs> GetCustomerListCompleted;
-
-        /// <summary>
-        /// OpenCompleted and CloseCompleted use plain AsyncCompletedEventArgs, which carry only
-        /// Error, Cancelled and UserState, because opening and closing return no result.
-        /// </summary>
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
-
         /// <summary>
         /// Explicit interface members marked EditorBrowsable Advanced stay out of normal member
         /// lists. Callers use GetNewsLetterListAsync and its completed event, and this member only
         /// forwards to the channel.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Webservice.AndroidIOSoap.BeginGetNewsLetterList(string AccessKey, string Filter, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetNewsLetterList(string AccessKey, string Filter, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetNewsLetterList(AccessKey, Filter, callback, asyncState);
         }
         
@@ -48,7 +21,7 @@ namespace DorveVio.Webservice {
         /// call. InvokeAsync catches it and hands it on as the Error of the completed event.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArrayOfXElement DorveVio.Webservice.AndroidIOSoap.EndGetNewsLetterList(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetNewsLetterList(System.IAsyncResult result) {
             return base.Channel.EndGetNewsLetterList(result);
         }
         
@@ -60,7 +33,7 @@ namespace DorveVio.Webservice {
         private System.IAsyncResult OnBeginGetNewsLetterList(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             string Filter = ((string)(inValues[1]));
-            return ((DorveVio.Webservice.AndroidIOSoap)(this)).BeginGetNewsLetterList(AccessKey, Filter, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetNewsLetterList(AccessKey, Filter, callback, asyncState);
         }
         
         /// <summary>
@@ -68,7 +41,7 @@ namespace DorveVio.Webservice {
         /// args as e.Results. The result must stay at index 0.
         /// </summary>
         private object[] OnEndGetNewsLetterList(System.IAsyncResult result) {
-            ArrayOfXElement retVal = ((DorveVio.Webservice.AndroidIOSoap)(this)).EndGetNewsLetterList(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetNewsLetterList(result);
             return new object[] {
                     retVal};
         }
@@ -81,7 +54,7 @@ namespace DorveVio.Webservice {
         /// </summary>
         private void OnGetNewsLetterListCompleted(object state) {
             if ((this.GetNewsLetterListCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetNewsLetterListCompleted(this, new GetNewsLetterListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -98,10 +71,10 @@ namespace DorveVio.Webservice {
             // The three delegates are created on the first call and reused by every later call of
             // this operation, so each call allocates only the argument array.
             if ((this.onBeginGetNewsLetterListDelegate == null)) {
-                this.onBeginGetNewsLetterListDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetNewsLetterList);
+                this.onBeginGetNewsLetterListDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetNewsLetterList);
             }
             if ((this.onEndGetNewsLetterListDelegate == null)) {
-                this.onEndGetNewsLetterListDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.EndOperationDelegate(this.OnEndGetNewsLetterList);
+                this.onEndGetNewsLetterListDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndGetNewsLetterList);
             }
             if ((this.onGetNewsLetterListCompletedDelegate == null)) {
                 this.onGetNewsLetterListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetNewsLetterListCompleted);
@@ -114,12 +87,12 @@ namespace DorveVio.Webservice {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Webservice.AndroidIOSoap.BeginGetCustomer(string AccessKey, int CustomerID, string Email, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCustomer(string AccessKey, int CustomerID, string Email, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCustomer(AccessKey, CustomerID, Email, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        CustomerCollection DorveVio.Webservice.AndroidIOSoap.EndGetCustomer(System.IAsyncResult result) {
+        CustomerCollection AndroidIOSoap.EndGetCustomer(System.IAsyncResult result) {
             return base.Channel.EndGetCustomer(result);
         }
         
@@ -131,7 +104,7 @@ namespace DorveVio.Webservice {
             string AccessKey = ((string)(inValues[0]));
             int CustomerID = ((int)(inValues[1]));
             string Email = ((string)(inValues[2]));
-            return ((DorveVio.Webservice.AndroidIOSoap)(this)).BeginGetCustomer(AccessKey, CustomerID, Email, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCustomer(AccessKey, CustomerID, Email, callback, asyncState);
         }
         
         /// <summary>
@@ -139,14 +112,14 @@ namespace DorveVio.Webservice {
         /// operations return, and it travels as the only element of the array.
         /// </summary>
         private object[] OnEndGetCustomer(System.IAsyncResult result) {
-            CustomerCollection retVal = ((DorveVio.Webservice.AndroidIOSoap)(this)).EndGetCustomer(result);
+            CustomerCollection retVal = ((AndroidIOSoap)(this)).EndGetCustomer(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetCustomerCompleted(object state) {
             if ((this.GetCustomerCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCustomerCompleted(this, new GetCustomerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -157,10 +130,10 @@ namespace DorveVio.Webservice {
         
         public void GetCustomerAsync(string AccessKey, int CustomerID, string Email, object userState) {
             if ((this.onBeginGetCustomerDelegate == null)) {
-                this.onBeginGetCustomerDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetCustomer);
+                this.onBeginGetCustomerDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetCustomer);
             }
             if ((this.onEndGetCustomerDelegate == null)) {
-                this.onEndGetCustomerDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.EndOperationDelegate(this.OnEndGetCustomer);
+                this.onEndGetCustomerDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndGetCustomer);
             }
             if ((this.onGetCustomerCompletedDelegate == null)) {
                 this.onGetCustomerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCustomerCompleted);
@@ -174,12 +147,12 @@ namespace DorveVio.Webservice {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Webservice.AndroidIOSoap.BeginGetCustomerAddressList(string AccessKey, int CustomerID, string Email, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCustomerAddressList(string AccessKey, int CustomerID, string Email, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCustomerAddressList(AccessKey, CustomerID, Email, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArrayOfXElement DorveVio.Webservice.AndroidIOSoap.EndGetCustomerAddressList(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetCustomerAddressList(System.IAsyncResult result) {
             return base.Channel.EndGetCustomerAddressList(result);
         }
         
@@ -191,11 +164,11 @@ namespace DorveVio.Webservice {
             string AccessKey = ((string)(inValues[0]));
             int CustomerID = ((int)(inValues[1]));
             string Email = ((string)(inValues[2]));
-            return ((DorveVio.Webservice.AndroidIOSoap)(this)).BeginGetCustomerAddressList(AccessKey, CustomerID, Email, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCustomerAddressList(AccessKey, CustomerID, Email, callback, asyncState);
         }
         
         private object[] OnEndGetCustomerAddressList(System.IAsyncResult result) {
-            ArrayOfXElement retVal = ((DorveVio.Webservice.AndroidIOSoap)(this)).EndGetCustomerAddressList(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetCustomerAddressList(result);
             return new object[] {
                     retVal};
         }
@@ -206,7 +179,7 @@ namespace DorveVio.Webservice {
         /// </summary>
         private void OnGetCustomerAddressListCompleted(object state) {
             if ((this.GetCustomerAddressListCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCustomerAddressListCompleted(this, new GetCustomerAddressListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -217,10 +190,10 @@ namespace DorveVio.Webservice {
         
         public void GetCustomerAddressListAsync(string AccessKey, int CustomerID, string Email, object userState) {
             if ((this.onBeginGetCustomerAddressListDelegate == null)) {
-                this.onBeginGetCustomerAddressListDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetCustomerAddressList);
+                this.onBeginGetCustomerAddressListDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetCustomerAddressList);
             }
             if ((this.onEndGetCustomerAddressListDelegate == null)) {
-                this.onEndGetCustomerAddressListDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.EndOperationDelegate(this.OnEndGetCustomerAddressList);
+                this.onEndGetCustomerAddressListDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndGetCustomerAddressList);
             }
             if ((this.onGetCustomerAddressListCompletedDelegate == null)) {
                 this.onGetCustomerAddressListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCustomerAddressListCompleted);
@@ -234,12 +207,12 @@ namespace DorveVio.Webservice {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Webservice.AndroidIOSoap.BeginGetShopByCategoryLevel1(string AccessKey, string Category, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetShopByCategoryLevel1(string AccessKey, string Category, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetShopByCategoryLevel1(AccessKey, Category, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArrayOfXElement DorveVio.Webservice.AndroidIOSoap.EndGetShopByCategoryLevel1(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetShopByCategoryLevel1(System.IAsyncResult result) {
             return base.Channel.EndGetShopByCategoryLevel1(result);
         }
         
@@ -250,18 +223,18 @@ namespace DorveVio.Webservice {
         private System.IAsyncResult OnBeginGetShopByCategoryLevel1(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessKey = ((string)(inValues[0]));
             string Category = ((string)(inValues[1]));
-            return ((DorveVio.Webservice.AndroidIOSoap)(this)).BeginGetShopByCategoryLevel1(AccessKey, Category, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetShopByCategoryLevel1(AccessKey, Category, callback, asyncState);
         }
         
         private object[] OnEndGetShopByCategoryLevel1(System.IAsyncResult result) {
-            ArrayOfXElement retVal = ((DorveVio.Webservice.AndroidIOSoap)(this)).EndGetShopByCategoryLevel1(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetShopByCategoryLevel1(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetShopByCategoryLevel1Completed(object state) {
             if ((this.GetShopByCategoryLevel1Completed != null)) {
-                System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetShopByCategoryLevel1Completed(this, new GetShopByCategoryLevel1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -272,10 +245,10 @@ namespace DorveVio.Webservice {
         
         public void GetShopByCategoryLevel1Async(string AccessKey, string Category, object userState) {
             if ((this.onBeginGetShopByCategoryLevel1Delegate == null)) {
-                this.onBeginGetShopByCategoryLevel1Delegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetShopByCategoryLevel1);
+                this.onBeginGetShopByCategoryLevel1Delegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetShopByCategoryLevel1);
             }
             if ((this.onEndGetShopByCategoryLevel1Delegate == null)) {
-                this.onEndGetShopByCategoryLevel1Delegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.EndOperationDelegate(this.OnEndGetShopByCategoryLevel1);
+                this.onEndGetShopByCategoryLevel1Delegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndGetShopByCategoryLevel1);
             }
             if ((this.onGetShopByCategoryLevel1CompletedDelegate == null)) {
                 this.onGetShopByCategoryLevel1CompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetShopByCategoryLevel1Completed);
@@ -288,12 +261,12 @@ namespace DorveVio.Webservice {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Webservice.AndroidIOSoap.BeginGetAttributesByBrand(string AccessKey, string category, object[] AttrCaption, object[] Filter, object[] minimumprice, object[] maximumprice, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetAttributesByBrand(string AccessKey, string category, object[] AttrCaption, object[] Filter, object[] minimumprice, object[] maximumprice, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAttributesByBrand(AccessKey, category, AttrCaption, Filter, minimumprice, maximumprice, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        AttributeListCollection[] DorveVio.Webservice.AndroidIOSoap.EndGetAttributesByBrand(System.IAsyncResult result) {
+        AttributeListCollection[] AndroidIOSoap.EndGetAttributesByBrand(System.IAsyncResult result) {
             return base.Channel.EndGetAttributesByBrand(result);
         }
         
@@ -310,7 +283,7 @@ namespace DorveVio.Webservice {
             object[] Filter = ((object[])(inValues[3]));
             object[] minimumprice = ((object[])(inValues[4]));
             object[] maximumprice = ((object[])(inValues[5]));
-            return ((DorveVio.Webservice.AndroidIOSoap)(this)).BeginGetAttributesByBrand(AccessKey, category, AttrCaption, Filter, minimumprice, maximumprice, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetAttributesByBrand(AccessKey, category, AttrCaption, Filter, minimumprice, maximumprice, callback, asyncState);
         }
         
         /// <summary>
@@ -318,14 +291,14 @@ namespace DorveVio.Webservice {
         /// holds a whole array rather than one object.
         /// </summary>
         private object[] OnEndGetAttributesByBrand(System.IAsyncResult result) {
-            AttributeListCollection[] retVal = ((DorveVio.Webservice.AndroidIOSoap)(this)).EndGetAttributesByBrand(result);
+            AttributeListCollection[] retVal = ((AndroidIOSoap)(this)).EndGetAttributesByBrand(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetAttributesByBrandCompleted(object state) {
             if ((this.GetAttributesByBrandCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetAttributesByBrandCompleted(this, new GetAttributesByBrandCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -340,10 +313,10 @@ namespace DorveVio.Webservice {
         /// </summary>
         public void GetAttributesByBrandAsync(string AccessKey, string category, object[] AttrCaption, object[] Filter, object[] minimumprice, object[] maximumprice, object userState) {
             if ((this.onBeginGetAttributesByBrandDelegate == null)) {
-                this.onBeginGetAttributesByBrandDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetAttributesByBrand);
+                this.onBeginGetAttributesByBrandDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetAttributesByBrand);
             }
             if ((this.onEndGetAttributesByBrandDelegate == null)) {
-                this.onEndGetAttributesByBrandDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.EndOperationDelegate(this.OnEndGetAttributesByBrand);
+                this.onEndGetAttributesByBrandDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndGetAttributesByBrand);
             }
             if ((this.onGetAttributesByBrandCompletedDelegate == null)) {
                 this.onGetAttributesByBrandCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAttributesByBrandCompleted);
@@ -361,12 +334,12 @@ namespace DorveVio.Webservice {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DorveVio.Webservice.AndroidIOSoap.BeginGetCategoryAndBrandForOffer(string AccessKey, string OfferName, int PageSize, int StartPage, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult AndroidIOSoap.BeginGetCategoryAndBrandForOffer(string AccessKey, string OfferName, int PageSize, int StartPage, string SortField, string SortOrder, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetCategoryAndBrandForOffer(AccessKey, OfferName, PageSize, StartPage, SortField, SortOrder, callback, asyncState);
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        ArrayOfXElement DorveVio.Webservice.AndroidIOSoap.EndGetCategoryAndBrandForOffer(System.IAsyncResult result) {
+        ArrayOfXElement AndroidIOSoap.EndGetCategoryAndBrandForOffer(System.IAsyncResult result) {
             return base.Channel.EndGetCategoryAndBrandForOffer(result);
         }
         
@@ -383,11 +356,11 @@ namespace DorveVio.Webservice {
             int StartPage = ((int)(inValues[3]));
             string SortField = ((string)(inValues[4]));
             string SortOrder = ((string)(inValues[5]));
-            return ((DorveVio.Webservice.AndroidIOSoap)(this)).BeginGetCategoryAndBrandForOffer(AccessKey, OfferName, PageSize, StartPage, SortField, SortOrder, callback, asyncState);
+            return ((AndroidIOSoap)(this)).BeginGetCategoryAndBrandForOffer(AccessKey, OfferName, PageSize, StartPage, SortField, SortOrder, callback, asyncState);
         }
         
         private object[] OnEndGetCategoryAndBrandForOffer(System.IAsyncResult result) {
-            ArrayOfXElement retVal = ((DorveVio.Webservice.AndroidIOSoap)(this)).EndGetCategoryAndBrandForOffer(result);
+            ArrayOfXElement retVal = ((AndroidIOSoap)(this)).EndGetCategoryAndBrandForOffer(result);
             return new object[] {
                     retVal};
         }
@@ -398,7 +371,7 @@ namespace DorveVio.Webservice {
         /// </summary>
         private void OnGetCategoryAndBrandForOfferCompleted(object state) {
             if ((this.GetCategoryAndBrandForOfferCompleted != null)) {
-                System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AndroidIOSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCategoryAndBrandForOfferCompleted(this, new GetCategoryAndBrandForOfferCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -413,10 +386,10 @@ namespace DorveVio.Webservice {
         
         public void GetCategoryAndBrandForOfferAsync(string AccessKey, string OfferName, int PageSize, int StartPage, string SortField, string SortOrder, object userState) {
             if ((this.onBeginGetCategoryAndBrandForOfferDelegate == null)) {
-                this.onBeginGetCategoryAndBrandForOfferDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetCategoryAndBrandForOffer);
+                this.onBeginGetCategoryAndBrandForOfferDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.BeginOperationDelegate(this.OnBeginGetCategoryAndBrandForOffer);
             }
             if ((this.onEndGetCategoryAndBrandForOfferDelegate == null)) {
-                this.onEndGetCategoryAndBrandForOfferDelegate = new System.ServiceModel.ClientBase<DorveVio.Webservice.AndroidIOSoap>.EndOperationDelegate(this.OnEndGetCategoryAndBrandForOffer);
+                this.onEndGetCategoryAndBrandForOfferDelegate = new System.ServiceModel.ClientBase<AndroidIOSoap>.EndOperationDelegate(this.OnEndGetCategoryAndBrandForOffer);
             }
             if ((this.onGetCategoryAndBrandForOfferCompletedDelegate == null)) {
                 this.onGetCategoryAndBrandForOfferCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCategoryAndBrandForOfferCompleted);

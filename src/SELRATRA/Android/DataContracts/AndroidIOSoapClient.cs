@@ -1,4 +1,4 @@
-namespace SELRATRA.Android.DataContracts {
+namespace DorveVio {
     using System;
     using System.Xml.Serialization;
     using System.ServiceModel;
