@@ -106,8 +106,6 @@ namespace ShopService
                 ? shop.Products.FirstOrDefault(x => Same(x.Code, code)) ?? throw new SoapFault("Product " + code + " not found.")
                 : shop.RequireProduct(id);
             return Members(
-                ("ProductID", p.Id),
-                ("Code", p.Code),
                 ("ShortDescription", string.Join("\n", p.Features)),
                 ("LongDescription", p.Description),
                 ("RegularPrice", p.RegularPrice),
