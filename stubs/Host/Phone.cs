@@ -290,7 +290,10 @@ namespace Host
             // The keyboard stops at MaxLength, as a phone's text box does.
             if (text.Length > input.MaxLength)
                 text = text.Substring(0, input.MaxLength);
+            // The box has the focus while typing and loses it when done (Focused, then Unfocused).
+            input.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
             input.Text = text;
+            input.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
         }
 
         void Pick(Target target, string item)
