@@ -546,6 +546,8 @@ namespace DorveVio
 
 				client.AddCartProductCompleted +=Cartproduct = (sender, e) => Device.BeginInvokeOnMainThread(async () =>
 					{
+						// The handler answers this tap only; a later BUY NOW adds its own.
+						client.AddCartProductCompleted -= Cartproduct;
 						ActivityIndicator indicator = new ActivityIndicator
 						{
 							HorizontalOptions = LayoutOptions.CenterAndExpand,
