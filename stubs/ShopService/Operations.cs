@@ -236,7 +236,9 @@ namespace ShopService
                 Address1 = Text(e, "Address1").Trim(),
                 Address2 = Text(e, "Address2").Trim(),
                 City = Text(e, "City").Trim(),
-                State = Text(e, "State").Trim(),
+                // Kept as sent: the pages' state lists hold " Maharashtra" with its space and
+                // preselect a saved state only on an exact match.
+                State = Text(e, "State"),
                 Pincode = Text(e, "Pincode").Trim(),
                 Country = Text(e, "Country").Trim(),
             };
