@@ -16,13 +16,6 @@ namespace DorveVio.Tests
         /// quiet for 50 ms (no service call pending) instead of 300: these pages run no timers, and
         /// the many steps of their checks stay quick.
         /// </summary>
-        static AppRun Start()
-        {
-            var run = new AppRun();
-            run.Phone.IdleTime = TimeSpan.FromMilliseconds(50);
-            return run;
-        }
-
         /// <summary>Taps and expects the page's (untitled) alert with that message, then answers it.</summary>
         static void Refused(AppRun run, string tap, string message)
         {
@@ -74,7 +67,7 @@ namespace DorveVio.Tests
         [Fact]
         public void LogInStoresTheSessionAndGoesBack()
         {
-            using var run = Start();
+            using var run = new AppRun();
             Customer customer = run.Customer(Phone, "secret123");
             run.Run("tap Help", "answer Login");
             string home = LogInOnPage(run, Phone, "secret123");
@@ -87,7 +80,7 @@ namespace DorveVio.Tests
         [Fact]
         public void SavedLoginIsKeptAtStartAndClearedOnceTheServiceForgetsTheCustomer()
         {
-            using var run = Start();
+            using var run = new AppRun();
             Customer customer = run.LogIn();
 
             run.Restart();
@@ -105,7 +98,7 @@ namespace DorveVio.Tests
         [Fact]
         public void RegisterWithTheServicesOtpThenLogIn()
         {
-            using var run = Start();
+            using var run = new AppRun();
             Assert.Contains("(RegistrationPage2)", AskOtp(run, "Register", Phone));
             Assert.Matches("^[0-9]{8}$", run.Shop.OtpFor(Phone));
             Assert.Contains("(RegistrationPage3)", run.Run("type 1 " + run.Shop.OtpFor(Phone), "tap Submit"));
@@ -119,7 +112,7 @@ namespace DorveVio.Tests
         [Fact]
         public void ForgotPasswordSetsANewOneToLogInWith()
         {
-            using var run = Start();
+            using var run = new AppRun();
             run.Customer(Phone, "oldpass12");
             Assert.Contains("(ForgetPwd2)", AskOtp(run, "Forgot Password?", Phone));
             Assert.Contains("(ForgetPwd3)", run.Run("type 1 " + run.Shop.OtpFor(Phone), "tap Submit"));
@@ -133,7 +126,7 @@ namespace DorveVio.Tests
         [Fact]
         public void ViewAccountShowsTheAccountAndLogoutEndsTheSession()
         {
-            using var run = Start();
+            using var run = new AppRun();
             WithAddress(run, run.LogIn());
             string account = run.Run("tap Help", "answer \"View Account\"");
             Assert.Contains("(ViewAccountPage)", account);
@@ -156,7 +149,7 @@ namespace DorveVio.Tests
         [Fact]
         public void ChangePasswordFromViewAccount()
         {
-            using var run = Start();
+            using var run = new AppRun();
             Customer customer = run.LogIn();
             run.Run("tap Help", "answer \"View Account\"", "tap \"Change Password\"",
                 "type \"Current Password\" secret123", "type \"New Password\" changed12", "type \"Confirm New Password\" changed12", "tap Submit");
@@ -169,7 +162,7 @@ namespace DorveVio.Tests
         [Fact]
         public void EditAddressFromViewAccountSavesItAndViewAccountShowsIt()
         {
-            using var run = Start();
+            using var run = new AppRun();
             Customer customer = WithAddress(run, run.LogIn());
             string edit = run.Run("tap Help", "answer \"View Account\"", "tap \"EDIT ADDRESS\"");
             Assert.Contains("(EditAddressPage)", edit);
@@ -198,7 +191,7 @@ namespace DorveVio.Tests
         [InlineData("tap Help|answer Wishlist", "(Wishlist)")]
         public void LogInFromAPageThatNeedsItOpensThatPage(string commands, string page)
         {
-            using var run = Start();
+            using var run = new AppRun();
             run.Customer(Phone, "secret123");
             Assert.Contains("(LoginPage)", run.Run(commands.Split('|')));
             Assert.Contains(page, LogInOnPage(run, Phone, "secret123"));
@@ -208,7 +201,7 @@ namespace DorveVio.Tests
         [Fact]
         public void LoginNeedsMobileAndPasswordAndTenDigits()
         {
-            using var run = Start();
+            using var run = new AppRun();
             run.Run("tap Help", "answer Login");
             Refused(run, "tap LOGIN", "Mobile Number is required.");
             run.Run("type \"Mobile Number\" 98765");
@@ -221,7 +214,7 @@ namespace DorveVio.Tests
         [Fact]
         public void WrongPasswordShowsTheServicesMessage()
         {
-            using var run = Start();
+            using var run = new AppRun();
             run.Customer(Phone, "secret123");
             run.Run("tap Help", "answer Login");
             LogInOnPage(run, Phone, "wrongpass");
@@ -235,7 +228,7 @@ namespace DorveVio.Tests
         [InlineData("Forgot Password?", "(ForgetPwd1)")]
         public void MobileNumberIsRequiredAndHasTenDigits(string link, string page)
         {
-            using var run = Start();
+            using var run = new AppRun();
             Assert.Contains(page, run.Run("tap Help", "answer Login", "tap \"" + link + "\""));
             Refused(run, "tap Submit", "Mobile" + Nbsp + "number is required.");
             run.Run("type 1 98765");
@@ -246,7 +239,7 @@ namespace DorveVio.Tests
         [Fact]
         public void AnAlreadyRegisteredPhoneCannotRegisterAgain()
         {
-            using var run = Start();
+            using var run = new AppRun();
             run.Customer(Phone, "secret123");
             AskOtp(run, "Register", Phone);
             Assert.Equal(": Mobile number 9876543210 is already registered. Please login.", run.Alert);
@@ -257,7 +250,7 @@ namespace DorveVio.Tests
         [Fact]
         public void OtpPageWaitsForEightDigitsAndRefusesAWrongOne()
         {
-            using var run = Start();
+            using var run = new AppRun();
             AskOtp(run, "Register", Phone);
             Assert.Contains("button \"Waiting for OTP\" (disabled)", run.Run("type 1 1234567"));
             string otp = run.Shop.OtpFor(Phone);
@@ -276,7 +269,7 @@ namespace DorveVio.Tests
         [InlineData("Forgot Password?")]
         public void NewPasswordHasEightOrMoreAndMustMatch(string link)
         {
-            using var run = Start();
+            using var run = new AppRun();
             if (link != "Register")
                 run.Customer(Phone, "oldpass12");
             ToPasswordPage(run, link, Phone);
@@ -293,7 +286,7 @@ namespace DorveVio.Tests
         [Fact]
         public void ChangePasswordChecksInOrderThenTheCurrentOne()
         {
-            using var run = Start();
+            using var run = new AppRun();
             Customer customer = run.LogIn();
             run.Run("tap Help", "answer \"View Account\"", "tap \"Change Password\"");
             Refused(run, "tap Submit", "Current Password is required.");
@@ -315,7 +308,7 @@ namespace DorveVio.Tests
         [Fact]
         public void AddressFormChecksItsFieldsInOrder()
         {
-            using var run = Start();
+            using var run = new AppRun();
             Customer customer = WithAddress(run, run.LogIn());
             run.Run("tap Help", "answer \"View Account\"", "tap \"EDIT ADDRESS\"");
             run.Run("type Name \"\"", "type \"Phone No\" \"\"", "type Address \"\"", "type Landmark \"\"", "type City \"\"", "type Pincode \"\"");

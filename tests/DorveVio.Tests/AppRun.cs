@@ -21,11 +21,15 @@ namespace DorveVio.Tests
         public Phone Phone { get; private set; }
         public string SettingsFile { get; } = Path.Combine(Path.GetTempPath(), "dorvevio-" + Guid.NewGuid().ToString("N") + ".settings");
 
+        /// <summary>How long the phone waits with nothing to do before it shows the screen; it also
+        /// waits for every pending service call, and the app uses no timers.</summary>
+        static readonly TimeSpan Settle = TimeSpan.FromMilliseconds(50);
+
         public AppRun()
         {
             Environment.SetEnvironmentVariable("APP_SETTINGS_FILE", SettingsFile);
             Service = ShopServer.Start("http://127.0.0.1:0");
-            Phone = Phone.Start(Service.ServiceUrl);
+            Phone = Phone.Start(Service.ServiceUrl, Settle);
         }
 
         public string Screen => Phone.Screen;
@@ -41,7 +45,7 @@ namespace DorveVio.Tests
         /// <summary>Starts the app again, as a user does after closing it; the settings file stays.</summary>
         public string Restart()
         {
-            Phone = Phone.Start(Service.ServiceUrl);
+            Phone = Phone.Start(Service.ServiceUrl, Settle);
             return Phone.Screen;
         }
 
