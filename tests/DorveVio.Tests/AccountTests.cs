@@ -47,14 +47,6 @@ namespace DorveVio.Tests
             return run.Run("type \"Mobile Number\" " + phone, "type Password " + password, "tap LOGIN");
         }
 
-        static Customer WithAddress(AppRun run, Customer customer)
-        {
-            lock (run.Shop.Gate)
-                run.Shop.SaveAddress(customer, new Address { FullName = "Asha Rao", Mobile = "9123456780", Address1 = "12 Lake Road",
-                    Address2 = "Near the Park", City = "Chennai", State = "Kerala", Pincode = "600001", Country = "INDIA" });
-            return customer;
-        }
-
         static string HelpSheet(AppRun run)
         {
             string screen = run.Run("tap Help");
@@ -127,7 +119,7 @@ namespace DorveVio.Tests
         public void ViewAccountShowsTheAccountAndLogoutEndsTheSession()
         {
             using var run = new AppRun();
-            WithAddress(run, run.LogIn());
+            run.SaveAddress(run.LogIn());
             string account = run.Run("tap Help", "answer \"View Account\"");
             Assert.Contains("(ViewAccountPage)", account);
             Assert.Contains("label \"12 Lake Road,Near the Park\"", account);
@@ -163,7 +155,7 @@ namespace DorveVio.Tests
         public void EditAddressFromViewAccountSavesItAndViewAccountShowsIt()
         {
             using var run = new AppRun();
-            Customer customer = WithAddress(run, run.LogIn());
+            Customer customer = run.SaveAddress(run.LogIn());
             string edit = run.Run("tap Help", "answer \"View Account\"", "tap \"EDIT ADDRESS\"");
             Assert.Contains("(EditAddressPage)", edit);
             Assert.Contains("entry \"\" = \"12 Lake Road\"", edit);
@@ -309,7 +301,7 @@ namespace DorveVio.Tests
         public void AddressFormChecksItsFieldsInOrder()
         {
             using var run = new AppRun();
-            Customer customer = WithAddress(run, run.LogIn());
+            Customer customer = run.SaveAddress(run.LogIn());
             run.Run("tap Help", "answer \"View Account\"", "tap \"EDIT ADDRESS\"");
             run.Run("type Name \"\"", "type \"Phone No\" \"\"", "type Address \"\"", "type Landmark \"\"", "type City \"\"", "type Pincode \"\"");
             Refused(run, "tap SAVE", "Please Type Name");

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Host;
@@ -69,6 +70,18 @@ namespace DorveVio.Tests
             Assert.Equal(customer.Id, DorveVio.Helpers.Settings.UserId);
             return customer;
         }
+
+        /// <summary>Gives the customer a saved address, as UpdateCustomerAddress leaves one.</summary>
+        public Customer SaveAddress(Customer customer)
+        {
+            lock (Shop.Gate)
+                Shop.SaveAddress(customer, new Address { FullName = "Asha Rao", Mobile = "9123456780", Address1 = "12 Lake Road",
+                    Address2 = "Near the Park", City = "Chennai", State = "Kerala", Pincode = "600001", Country = "INDIA" });
+            return customer;
+        }
+
+        /// <summary>An amount as the pages show it.</summary>
+        public static string Money(decimal amount) => clsGlobal.toIndianCurrency(amount.ToString("0.00", CultureInfo.InvariantCulture));
 
         /// <summary>The alert now open on the phone, as "title: message".</summary>
         public string Alert => Phone.Alert == null ? null : Phone.Alert.Title + ": " + Phone.Alert.Message;

@@ -38,7 +38,7 @@ namespace DorveVio.Tests
                 Assert.True(at > 0, p.Code);
             }
             var top = mostViewed[0];
-            Assert.Contains("label \"" + clsGlobal.toIndianCurrency(top.RegularPrice.ToString("0.00")) + "\"", home);
+            Assert.Contains("label \"" + AppRun.Money(top.RegularPrice) + "\"", home);
             Assert.Contains("New Arrivals", home);
             Assert.Contains("Offer Products", home);
         }

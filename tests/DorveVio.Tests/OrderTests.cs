@@ -16,11 +16,8 @@ namespace DorveVio.Tests
             {
                 foreach (var line in lines)
                     customer.Cart.Add(new CartLine { ProductId = line.Product, Qty = line.Qty });
-                if (withAddress)
-                    run.Shop.SaveAddress(customer, new Address { FullName = "Asha Rao", Mobile = "9876543210", Address1 = "12 Lake Road",
-                        Address2 = "Near the park", City = "Chennai", State = "Kerala", Pincode = "600001", Country = "INDIA" });
             }
-            return customer;
+            return withAddress ? run.SaveAddress(customer) : customer;
         }
 
         /// <summary>An order of the customer's as the service keeps one placed through Payment.</summary>
@@ -47,7 +44,6 @@ namespace DorveVio.Tests
                 + "\"\n    label \"Date : " + date + "\"\n    label \"Status : " + status + "\"\n";
         }
 
-        static string Money(decimal amount) => clsGlobal.toIndianCurrency(amount.ToString("0.00", CultureInfo.InvariantCulture));
 
         // ---- job 16: checkout address ----
 
@@ -137,7 +133,7 @@ namespace DorveVio.Tests
             }
             else
             {
-                Assert.Equal(": Cash on delivery available for payment above " + Money(5000) + "/-", run.Alert);
+                Assert.Equal(": Cash on delivery available for payment above " + AppRun.Money(5000) + "/-", run.Alert);
                 Assert.Contains("(Payment)", run.Run("answer OK"));
                 Assert.Empty(run.Shop.OrdersOf(customer.Id));
                 Assert.Single(customer.Cart);
@@ -161,8 +157,8 @@ namespace DorveVio.Tests
             string detail = run.Run("tap 3");
             Assert.Contains("(MyOrdersDetailPage)", detail);
             Assert.Contains("label \"Transaction ID : " + second.TransId + "\"", detail);
-            Assert.Contains("label \"Air Fryer 4.2L\"\n  label \"" + Money(4999) + "\"", detail);
-            Assert.Contains("label \"Glass Tumbler Set of 6\"\n  label \"" + Money(599) + "\"", detail);
+            Assert.Contains("label \"Air Fryer 4.2L\"\n  label \"" + AppRun.Money(4999) + "\"", detail);
+            Assert.Contains("label \"Glass Tumbler Set of 6\"\n  label \"" + AppRun.Money(599) + "\"", detail);
             Assert.DoesNotContain("Smart TV", detail);
         }
 

@@ -1,4 +1,3 @@
-using System.Globalization;
 using System.Linq;
 using ShopService;
 using Xunit;
@@ -8,8 +7,6 @@ namespace DorveVio.Tests
     /// <summary>Jobs 5, 6, 14 and 15: product details, buy now, the cart and the wishlist.</summary>
     public class ShoppingTests
     {
-        static string Money(decimal amount) => clsGlobal.toIndianCurrency(amount.ToString("0.00", CultureInfo.InvariantCulture));
-
         static string Label(string text) => "label \"" + text + "\"";
 
         /// <summary>Asserts that the parts appear in the screen in this order.</summary>
@@ -65,7 +62,7 @@ namespace DorveVio.Tests
             string details = fromCategory ? OpenFromCategory(run, p) : run.Run("tap \"" + p.Code + "\"");
             Assert.Contains("(ProductSpecification)", details);
             int off = (int)System.Math.Round((p.RegularPrice - p.SpecialPrice) / p.RegularPrice * 100);
-            InOrder(details, new[] { Label(p.Code), Label(Money(p.RegularPrice)), Label(" - " + off + "% OFF"), Label(Money(p.SpecialPrice)),
+            InOrder(details, new[] { Label(p.Code), Label(AppRun.Money(p.RegularPrice)), Label(" - " + off + "% OFF"), Label(AppRun.Money(p.SpecialPrice)),
                     Label(p.Stock > 0 ? "In Stock" : "Out Of Stock"), "EMI", "Cash", Label("KEY FEATURES") }
                 .Concat(p.Features.Select(Label))
                 .Concat(new[] { Label("DESCRIPTION"), Label("    " + p.Description), Label("TECHNICAL SPECIFICATION") })
@@ -95,7 +92,7 @@ namespace DorveVio.Tests
             Customer customer = run.LogIn();
             Product p = run.Shop.Products.First(x => x.Id == 5);
             run.Run("tap \"" + p.Code + "\"");
-            InOrder(run.Run("tap \"BUY NOW\""), "(Cart)", Label(p.Code), "= \"1\"", Label(Money(p.SpecialPrice)), Label("TOTAL: " + Money(p.SpecialPrice)));
+            InOrder(run.Run("tap \"BUY NOW\""), "(Cart)", Label(p.Code), "= \"1\"", Label(AppRun.Money(p.SpecialPrice)), Label("TOTAL: " + AppRun.Money(p.SpecialPrice)));
             Assert.Equal("5x1", Cart(run, customer));
 
             // Back on the details, BUY NOW again opens one cart: back leads to the details.
@@ -129,8 +126,8 @@ namespace DorveVio.Tests
                 customer.Cart[0].Qty = 2;
             Product set = run.Shop.Products.First(x => x.Id == 4), pan = run.Shop.Products.First(x => x.Id == 2);
             string cart = run.Run("tap Cart");
-            InOrder(cart, "(Cart)", Label(set.Code), "= \"2\"", Label(Money(set.SpecialPrice * 2)),
-                Label(pan.Code), "= \"1\"", Label(Money(pan.RegularPrice)), Label("TOTAL: " + Money(set.SpecialPrice * 2 + pan.RegularPrice)));
+            InOrder(cart, "(Cart)", Label(set.Code), "= \"2\"", Label(AppRun.Money(set.SpecialPrice * 2)),
+                Label(pan.Code), "= \"1\"", Label(AppRun.Money(pan.RegularPrice)), Label("TOTAL: " + AppRun.Money(set.SpecialPrice * 2 + pan.RegularPrice)));
 
             run.Run("tap WISHLIST", "answer OK");
             Assert.Equal("4", Wishlist(run, customer));
@@ -138,7 +135,7 @@ namespace DorveVio.Tests
             cart = run.Run("tap REMOVE", "answer OK");
             Assert.Equal("2x1", Cart(run, customer));
             Assert.DoesNotContain(set.Code, cart);
-            InOrder(cart, "(Cart)", Label(pan.Code), Label("TOTAL: " + Money(pan.RegularPrice)));
+            InOrder(cart, "(Cart)", Label(pan.Code), Label("TOTAL: " + AppRun.Money(pan.RegularPrice)));
         }
 
         [Theory]
@@ -155,8 +152,8 @@ namespace DorveVio.Tests
             run.Run("tap Cart");
             string cart = run.Run("type 3 \"" + typed + "\"");
             Assert.Equal("4x" + qty + ",2x1", Cart(run, customer));
-            InOrder(cart, Label(set.Code), "= \"" + qty + "\"", Label(Money(set.SpecialPrice * qty)),
-                Label(pan.Code), Label("Total :" + Money(set.SpecialPrice * qty + pan.RegularPrice)));
+            InOrder(cart, Label(set.Code), "= \"" + qty + "\"", Label(AppRun.Money(set.SpecialPrice * qty)),
+                Label(pan.Code), Label("Total :" + AppRun.Money(set.SpecialPrice * qty + pan.RegularPrice)));
         }
 
         [Fact]
@@ -178,8 +175,8 @@ namespace DorveVio.Tests
             Customer customer = Seed(run, run.LogIn(), new int[0], new[] { 9, 2 });
             Product fryer = run.Shop.Products.First(x => x.Id == 9), pan = run.Shop.Products.First(x => x.Id == 2);
             string list = run.Run("tap Help", "answer Wishlist");
-            InOrder(list, "(Wishlist)", Label(fryer.Code), Label(Money(fryer.RegularPrice)), Label(" - 29% OFF - "), Label(Money(fryer.SpecialPrice)),
-                "REMOVE FROM WISHLIST", "ADD TO CART", Label(pan.Code), Label(Money(pan.RegularPrice)), "REMOVE FROM WISHLIST", "ADD TO CART");
+            InOrder(list, "(Wishlist)", Label(fryer.Code), Label(AppRun.Money(fryer.RegularPrice)), Label(" - 29% OFF - "), Label(AppRun.Money(fryer.SpecialPrice)),
+                "REMOVE FROM WISHLIST", "ADD TO CART", Label(pan.Code), Label(AppRun.Money(pan.RegularPrice)), "REMOVE FROM WISHLIST", "ADD TO CART");
 
             list = run.Run("tap \"REMOVE FROM WISHLIST\"", "answer OK");
             Assert.Equal("2", Wishlist(run, customer));
@@ -198,7 +195,7 @@ namespace DorveVio.Tests
             Assert.Equal("2", Wishlist(run, customer));
             Assert.DoesNotContain("Air Fryer", list);
             Assert.Contains("(Cart)", run.Run("tap Cart"));
-            InOrder(run.Screen, "Mixer Grinder", "Air Fryer 4.2L", Label("TOTAL: " + Money(3599 + 4999)));
+            InOrder(run.Screen, "Mixer Grinder", "Air Fryer 4.2L", Label("TOTAL: " + AppRun.Money(3599 + 4999)));
         }
     }
 }
