@@ -47,6 +47,8 @@ namespace DorveVio
 
 		private ActivityIndicator indicator = new ActivityIndicator();
 
+		private bool checkoutBusy;
+
 		public Cart()
 		{
 			this.BackgroundColor = clsGlobal.ios_bgd;
@@ -178,6 +180,7 @@ namespace DorveVio
 							  {
 								  XElement node1 = nodes11[0];
 								  string node2 = node1.ToString();
+								  Cart.ProductID = new string[] { };
 								  if (node1.HasElements)
 								  {
 									  Cart.ProductID = new string[] { };
@@ -492,13 +495,18 @@ namespace DorveVio
 
 			if (DorveVio.Helpers.Settings.CheckLogin())
 			{
+				if (checkoutBusy)
+					return;
+				checkoutBusy = true;
 				client.GetCustomerAddressListAsync(
 				clsGlobal.AccessKey, DorveVio.Helpers.Settings.UserId, ""
 				);
 
-				client.GetCustomerAddressListCompleted += (object sender2,
+				EventHandler<GetCustomerAddressListCompletedEventArgs> handler = null;
+				handler = (object sender2,
 						  GetCustomerAddressListCompletedEventArgs e) =>
 				  {
+					  client.GetCustomerAddressListCompleted -= handler;
 					  Device.BeginInvokeOnMainThread(async () =>
 					  {
 						  if (errored2)
@@ -549,7 +557,7 @@ namespace DorveVio
 											  if (node1.HasElements)
 											  {
 												  string AddressID = GetNumericStringValue(node2, "AddressID");
-												  count = Convert.ToInt16(AddressID);
+												  count = Convert.ToInt32(AddressID);
 											  }
 										  }
 									  }
@@ -591,9 +599,11 @@ namespace DorveVio
 
 
 
+						  checkoutBusy = false;
 					  });
 
 				  };
+				client.GetCustomerAddressListCompleted += handler;
 			}
 			else
 			{
