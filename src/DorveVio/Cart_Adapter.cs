@@ -75,9 +75,10 @@ namespace DorveVio
 
         /// <summary>
         /// This field is static, so every Cart_Adapter shares one name label. Each constructor
-        /// overwrites it, and SetLabelFont affects only the line built most recently.
+        /// overwrites it; SetLabelFont uses this line's own name label instead.
         /// </summary>
         public static Label label,tinyLabel;
+        Label nameLabel;
         private string normText;
         private string winText;
         
@@ -124,7 +125,7 @@ namespace DorveVio
             // The fixed 100x100 size keeps rows the same height.
             Pic = new Image() { Source = img.Source,HeightRequest=100,WidthRequest=100 };
 
-            label = new Label() { TextColor = Color.Black, FontSize = 14, Text = pc.ProductName };
+            nameLabel = label = new Label() { TextColor = Color.Black, FontSize = 14, Text = pc.ProductName };
 
             var QtyLabel = new Label
             {
@@ -260,15 +261,15 @@ namespace DorveVio
             Edit.Unfocused += (sender2, e2) =>
             {
                 String pName= pc.ProductName;
-                // These conversions run outside the try block below. A non-numeric ProductID or
-                // entry text throws FormatException out of the event handler.
+                // This conversion runs outside the try block below. A non-numeric ProductID
+                // throws FormatException out of the event handler.
                 int ID = Convert.ToInt32(pc.ProductID);
                 int Qty;
-                // Empty text and zero both become 1 and are written back into the entry, so the
-                // cart line never holds a quantity of zero.
+                // Empty text, text that is not a whole number, and zero all become 1 and are
+                // written back into the entry, so the cart line never holds a quantity of zero.
                 if (Edit.Text.Length != 0)
                 {
-                    Qty = Convert.ToInt32(Edit.Text);
+                    int.TryParse(Edit.Text, out Qty);
                     if (Qty == 0)
                     {
                         Qty = 1;
@@ -297,8 +298,10 @@ namespace DorveVio
                         client.AddCartProductAsync(clsGlobal.AccessKey, Helpers.Settings.UserId, ID,Qty);
                         // The server's result is not applied directly. On completion the whole
                         // cart is fetched again, and the cart total comes from that response.
-                        client.AddCartProductCompleted += (sender3, e3) =>
+                        EventHandler<AddCartProductCompletedEventArgs> addCartHandler = null;
+                        client.AddCartProductCompleted += addCartHandler = (sender3, e3) =>
                         {
+                            client.AddCartProductCompleted -= addCartHandler;
                             Device.BeginInvokeOnMainThread(async () =>
                             {
                                 try
@@ -330,17 +333,23 @@ namespace DorveVio
                                         error = "Cancelled";
                                     }
 
-                                    // e3.Result is read even after an error or cancel. In the
-                                    // generated WCF event args this rethrows, and the surrounding
-                                    // catch then drops the step, so the cart is not refetched.
+                                    // An error or cancel is shown as an alert and ends the step,
+                                    // so the cart is not refetched then.
+                                    if (!String.IsNullOrEmpty(error))
+                                    {
+                                        await _Pg.DisplayAlert("Error", error, "OK");
+                                        return;
+                                    }
                                     var result = e3.Result;
 
 
                                     // Refetching the cart gives the authoritative total across all
                                     // lines, which this line alone cannot compute.
                                     client.GetCartProductAsync(clsGlobal.AccessKey, Helpers.Settings.UserId);
-                                    client.GetCartProductCompleted += (sender4, e4) =>
+                                    EventHandler<GetCartProductCompletedEventArgs> getCartHandler = null;
+                                    client.GetCartProductCompleted += getCartHandler = (sender4, e4) =>
                                     {
+                                        client.GetCartProductCompleted -= getCartHandler;
                                         Device.BeginInvokeOnMainThread(async () =>
                                         {
                                             indicator.IsRunning = false;
@@ -424,8 +433,10 @@ namespace DorveVio
                     else
                     {
                         client.AddCartProductAsync(clsGlobal.AccessKey, Helpers.Settings.UserId, ID,1);
-                        client.AddCartProductCompleted += (sender3, e3) =>
+                        EventHandler<AddCartProductCompletedEventArgs> addCartHandler = null;
+                        client.AddCartProductCompleted += addCartHandler = (sender3, e3) =>
                         {
+                            client.AddCartProductCompleted -= addCartHandler;
                             Device.BeginInvokeOnMainThread(async () =>
                             {
                                 try
@@ -456,12 +467,19 @@ namespace DorveVio
                                         error = "Cancelled";
                                     }
 
+                                    if (!String.IsNullOrEmpty(error))
+                                    {
+                                        await _Pg.DisplayAlert("Error", error, "OK");
+                                        return;
+                                    }
                                     var result = e3.Result;
 
 
                                     client.GetCartProductAsync(clsGlobal.AccessKey, Helpers.Settings.UserId);
-                                    client.GetCartProductCompleted += (sender4, e4) =>
+                                    EventHandler<GetCartProductCompletedEventArgs> getCartHandler = null;
+                                    client.GetCartProductCompleted += getCartHandler = (sender4, e4) =>
                                     {
+                                        client.GetCartProductCompleted -= getCartHandler;
                                         Device.BeginInvokeOnMainThread(async () =>
                                         {
                                             indicator.IsRunning = false;
@@ -864,13 +882,12 @@ namespace DorveVio
 
 
         /// <summary>
-        /// Changes only the shared static label, meaning the name on the most recently constructed
-        /// line.
+        /// Changes the name label of this line.
         /// </summary>
         public void SetLabelFont(double fontSize, FontAttributes attributes)
         {
-            label.FontSize = fontSize;
-            label.FontAttributes = attributes;
+            nameLabel.FontSize = fontSize;
+            nameLabel.FontAttributes = attributes;
         }
     }
 }
