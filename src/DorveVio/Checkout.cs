@@ -165,7 +165,7 @@ namespace DorveVio
                 // Every Checkout instance adds another handler to the shared static client, so a
                 // completed call runs every handler added so far, including those of earlier
                 // pages.
-                client.GetCustomerAddressListAsync(clsGlobal.AccessKey, (Int16)Convert.ToInt16(userid), "");
+                client.GetCustomerAddressListAsync(clsGlobal.AccessKey, userid, "");
                 client.GetCustomerAddressListCompleted += (object sender, GetCustomerAddressListCompletedEventArgs e) =>
                 {
                     Device.BeginInvokeOnMainThread(async () =>
@@ -206,9 +206,10 @@ namespace DorveVio
                                 }
                                 else
                                 {
-                                    // errored is static and is never reset to false here. After
-                                    // any failed call on any Checkout page, later address results
-                                    // are not parsed and this branch shows the alert instead.
+                                    // errored is static and is reset to false here, because this
+                                    // reply carried no error, so an earlier failed call does not
+                                    // stop later address results from being parsed.
+                                    errored = false;
                                     if (!errored)
                                     {
                                         var result = e.Result;
@@ -241,11 +242,10 @@ namespace DorveVio
                                                 label7.Text = MobileNo;
 
                                                 // AddID is "0" when the element is missing or blank,
-                                                // so Convert.ToInt16 gets a number. A value outside
-                                                // Int16 range (-32768..32767) throws, and the catch
-                                                // below swallows it. When there are several address
-                                                // rows, the labels and addID keep the last one.
-                                                addID = (Int16)Convert.ToInt16(AddID); 
+                                                // so Convert.ToInt32 gets a number. When there are
+                                                // several address rows, the labels and addID keep
+                                                // the last one.
+                                                addID = Convert.ToInt32(AddID); 
                                             }
                                         }
 
@@ -314,6 +314,7 @@ namespace DorveVio
                                     // (Table) and the total (Table1) are both expected inside it.
                                     var xele = (XElement)collection[0];
                                     var resultstring = xele.ToString();
+                                    Checkout.ProductID = new string[] { };
                                     if (xele.HasElements)
                                     {
 
