@@ -24,10 +24,11 @@ namespace DorveVio
 
 #region constructor
         /// <summary>
-        /// Static, so every card built overwrites it; SetLabelFont and any outside reader reach the
-        /// name label of the most recently built card, not of this one.
+        /// Static, so every card built overwrites it; any outside reader reaches the name label of
+        /// the most recently built card, not of this one.
         /// </summary>
         public static Label label;
+        Label nameLabel;
         public static Label tinyLabel;
         string normText, winText;
         Image Pic;
@@ -49,12 +50,12 @@ namespace DorveVio
         public string SPAmount { get; set; }
         public string Qty { get; set; }
         /// <summary>
-        /// Acts on the shared static label, so it restyles whichever card was constructed last.
+        /// Acts on this card's own name label.
         /// </summary>
         public void SetLabelFont(double fontSize, FontAttributes attributes)
         {
-            label.FontSize = fontSize;
-            label.FontAttributes = attributes;
+            nameLabel.FontSize = fontSize;
+            nameLabel.FontAttributes = attributes;
         }
 #endregion
 
@@ -101,7 +102,7 @@ namespace DorveVio
             };
             Pic = cimage;
 
-            label = new Label
+            nameLabel = label = new Label
             {
                 TextColor = Color.Black,
                 FontSize = 14,
@@ -238,9 +239,9 @@ namespace DorveVio
                 VerticalOptions = LayoutOptions.FillAndExpand,
             };
 
-            // The label sits in stackLayoutremove, which goes into the grid, and is also listed in
-            // stackLayout1. Only the grid placement reaches the page, and the grid itself is never
-            // added to Content.
+            // The label is put in stackLayoutremove, which goes into the grid, and then listed in
+            // stackLayout1, which takes it out of stackLayoutremove. Only stackLayout1 reaches the
+            // page, through Content; the grid stays empty.
             var labelremove = new Label
             {
                 Text = "REMOVE",
@@ -310,9 +311,8 @@ namespace DorveVio
             };
             labelWishList.GestureRecognizers.Add(tapGestureRecognizer);
 
-            // Content is the product row, then a divider, the total amount and another divider.
-            // The REMOVE and WISHLIST grid is not part of it, so those taps fire only if it is
-            // shown some other way.
+            // Content is the product row, then a divider, the total amount, another divider and
+            // the REMOVE and WISHLIST row.
             MainstackLayout1 = new StackLayout
             {
                 BackgroundColor = Color.White,
@@ -321,7 +321,8 @@ namespace DorveVio
                     MainstackLayout,
                     lineStack,
                     stackTtlAmt,
-                    lineStack1
+                    lineStack1,
+                    stackLayout1
                 }
             };
 
