@@ -203,9 +203,8 @@ namespace DorveVio
                             {
                                 AC.UserID = userid;
                             }
-                            // Country is filled in only when empty. A null Country throws here,
-                            // and the outer catch ends the click with nothing saved.
-                            if (AC.Country.Length == 0)
+                            // Country is filled in only when null or empty.
+                            if (string.IsNullOrEmpty(AC.Country))
                             {
                                 AC.Country = "INDIA";
                             }
@@ -359,9 +358,7 @@ namespace DorveVio
                 indicator.IsRunning = true;
                 indicator.IsVisible = true;
 
-                // Convert.ToInt16 throws OverflowException for an address_id above 32767. The
-                // throw happens in the constructor, before the Completed handler is attached.
-                client.GetAddressAsync(clsGlobal.AccessKey, Convert.ToInt16(address_id));
+                client.GetAddressAsync(clsGlobal.AccessKey, address_id);
                 client.GetAddressCompleted += (sender, e) =>
                 {
                     Device.BeginInvokeOnMainThread(async () =>
@@ -419,7 +416,7 @@ namespace DorveVio
                                                 // The loop has no break, so the last matching entry
                                                 // wins. If State is null, Equals throws, the catch
                                                 // below swallows it, and the picker keeps index 0.
-                                                if (EditAddressPage.AC.State.Equals(state_list[i]))
+                                                if (EditAddressPage.AC.State.Trim().Equals(state_list[i].Trim()))
                                                 {
                                                     state.SelectedIndex = i;
                                                 }
@@ -536,7 +533,9 @@ namespace DorveVio
         /// </summary>
         async void ShowLoginPage()
         {
+            back = false;
             await Navigation.PushAsync(new LoginPage());
+            back = true;
         }
 
 
