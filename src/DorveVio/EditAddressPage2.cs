@@ -179,7 +179,7 @@ namespace DorveVio
 						}
 						// A blank country defaults to INDIA. The else branch sets the same value
 						// on a new record.
-						if(AC.Country.Length == 0)
+						if(string.IsNullOrEmpty(AC.Country))
 						{
 							AC.Country = "INDIA";
 						}
@@ -320,14 +320,14 @@ namespace DorveVio
 
 										try
 										{
-											// This is an exact string match, so " Maharashtra"
-											// with its leading space only matches a saved value
-											// that has the same space. With no match the picker
+											// Both sides are trimmed before comparing, so
+											// " Maharashtra" matches a saved value with or
+											// without the leading space. With no match the picker
 											// stays at index 0. If State is null, the exception is
 											// swallowed and the picker also stays at 0.
 											for(int i=0; i<state_list.Length; i++)
 											{
-												if(AC.State.Equals(state_list[i])){
+												if(AC.State.Trim().Equals(state_list[i].Trim())){
 													state.SelectedIndex = i;
 												}
 											}
