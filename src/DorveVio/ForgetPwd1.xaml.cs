@@ -71,7 +71,7 @@ namespace DorveVio
             stack2.Children.Insert(2, editor_1);
             stack2.Children.Insert(3, label_3);
 
-            stack3.Children.Insert(1, button_1);
+            stack3.Children.Insert(0, button_1);
 
             stack_outer.Children.Insert(0, stack1);
             stack_outer.Children.Insert(1, stack2);
