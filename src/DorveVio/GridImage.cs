@@ -26,6 +26,7 @@ namespace DorveVio
 
         public static Label label;
         public static Label tinyLabel;
+        Label nameLabel;
         string normText, winText;
         Image Pic;
         StackLayout stackLayout;
@@ -72,6 +73,8 @@ namespace DorveVio
 
             };
 
+            this.nameLabel = GridImage.label;
+
             decimal percentage;
             decimal rprate;
             decimal sprate;
@@ -84,8 +87,8 @@ namespace DorveVio
 
 
             // Convert.ToDecimal throws on non-numeric text and returns 0 for null.
-            rprate = Convert.ToDecimal(pc.ProductRPRate);
-            sprate = Convert.ToDecimal(pc.ProductSPRate);
+            rprate = string.IsNullOrEmpty(pc.ProductRPRate) ? 0m : Convert.ToDecimal(pc.ProductRPRate);
+            sprate = string.IsNullOrEmpty(pc.ProductSPRate) ? 0m : Convert.ToDecimal(pc.ProductSPRate);
 
             // A sale price of zero or less leaves all three price labels empty, so the tile shows
             // only the picture and name.
@@ -166,13 +169,12 @@ namespace DorveVio
         }
 
         /// <summary>
-        /// Only the name label held in the static field changes, and that is the newest tile's
-        /// label.
+        /// Only this tile's name label changes.
         /// </summary>
         public void SetLabelFont(double fontSize, FontAttributes attributes)
         {
-            label.FontSize = fontSize;
-            label.FontAttributes = attributes;
+            nameLabel.FontSize = fontSize;
+            nameLabel.FontAttributes = attributes;
         }
 
     }
