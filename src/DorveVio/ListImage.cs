@@ -31,6 +31,7 @@ namespace DorveVio
 	    string normText;
 		string winText;
 		Image Pic;
+		Label nameLabel;
 		StackLayout stackLayout;
 
 		public ListImage(Productcollection pc)
@@ -57,10 +58,12 @@ namespace DorveVio
 
 			Pic = new Image { Source = a.Source, HeightRequest = 100, WidthRequest = 100, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.CenterAndExpand };
 			label = new Label { TextColor = Color.Black, FontSize = 10, Text = pc.ProductName };
+			nameLabel = label;
 
-			// Both rates must parse as decimals in the current culture, or Convert throws.
-			decimal d1 = Convert.ToDecimal(pc.ProductRPRate);
-			decimal d2 = Convert.ToDecimal(pc.ProductSPRate);
+			// Empty rates count as 0; others must parse as decimals in the current culture, or
+			// Convert throws.
+			decimal d1 = string.IsNullOrEmpty(pc.ProductRPRate) ? 0m : Convert.ToDecimal(pc.ProductRPRate);
+			decimal d2 = string.IsNullOrEmpty(pc.ProductSPRate) ? 0m : Convert.ToDecimal(pc.ProductSPRate);
 
 			ExtendedLabel label1 = new ExtendedLabel();
 			ExtendedLabel act_Amt = new ExtendedLabel();
@@ -107,8 +110,8 @@ namespace DorveVio
 
 		public void SetLabelFont(double fontSize, FontAttributes attributes)
 		{
-			label.FontSize = fontSize;
-			label.FontAttributes = attributes;
+			nameLabel.FontSize = fontSize;
+			nameLabel.FontAttributes = attributes;
 		}
 	}
 }
