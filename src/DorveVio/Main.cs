@@ -197,7 +197,7 @@ namespace DorveVio
 
                             // With no banner rows the Image is still added, but it has no source,
                             // so the space stays empty.
-                            if (Main.ProductImageURL.Length != 0)
+                            if (Main.ProductImageURL.Length != 0 && !string.IsNullOrEmpty(Main.ProductImageURL[0]))
                             {
                                 image.Source = ImageSource.FromUri(new System.Uri(Main.ProductImageURL[0]));
                             }
@@ -307,12 +307,11 @@ namespace DorveVio
 
                                                 // Tiles are filled row by row. With NUM = 3, index
                                                 // 0..2 goes to row 0, 3..5 to row 1 and 6..8 to row
-                                                // 2. This needs at least NUM * NUM products. With
-                                                // fewer, ElementAt throws and the rest of the
-                                                // section is skipped by the catch.
+                                                // 2. With fewer than NUM * NUM products, the
+                                                // remaining tiles are left empty.
                                                 for (int r = 0; r < NUM; r++)
                                                 {
-                                                    for (int c = 0; c < NUM; c++)
+                                                    for (int c = 0; c < NUM && index < MostViewedProductsColl.Count; c++)
                                                     {
                                                         // Renders Items into grid.
                                                         Productcollection coll = MostViewedProductsColl.ElementAt(index);
@@ -362,7 +361,7 @@ namespace DorveVio
 
                                                 for (int r = 0; r < NUM; r++)
                                                 {
-                                                    for (int c = 0; c < NUM; c++)
+                                                    for (int c = 0; c < NUM && index < NewArrivalsProductsColl.Count; c++)
                                                     {
                                                         // Renders Items into grid.
                                                         Productcollection coll1 = NewArrivalsProductsColl.ElementAt(index);
@@ -466,7 +465,7 @@ namespace DorveVio
 
                                                             for (int r = 0; r < NUM; r++)
                                                             {
-                                                                for (int c = 0; c < NUM; c++)
+                                                                for (int c = 0; c < NUM && index < OfferProductsProductsColl.Count; c++)
                                                                 {
                                                                     // Renders Items into grid.
                                                                     Productcollection coll1 = OfferProductsProductsColl.ElementAt(index);
