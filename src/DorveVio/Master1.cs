@@ -158,6 +158,9 @@ namespace DorveVio
 
                        listView = new ListView() { BackgroundColor = Color.Black };
 
+                       if (e2.Error != null || e2.Cancelled)
+                           return;
+
                        // Replaces the static list for every Master1 instance.
                        Master1.ML = e2.Result;
 
@@ -168,15 +171,14 @@ namespace DorveVio
                            RowSpacing = 1,
 
                        };
-                       // Each menu r emits its header where c == r and a tappable row for every
-                       // other submenu entry c. Example: menu 1 with 3 submenus gives rows for
-                       // c=0, header at c=1, row for c=2. A menu with fewer than r+1 submenus gets
-                       // no header, and the submenu at index r is never shown.
+                       // Each menu r emits its header first (c == -1) and then a tappable row for
+                       // every submenu entry c. Example: menu 1 with 3 submenus gives the header,
+                       // then rows for c=0, c=1 and c=2.
                        for (int r = 0; r < ML.Length; r++)
                        {
-                           for (int c = 0; c < ML[r].Submenu.Length; c++)
+                           for (int c = -1; c < ML[r].Submenu.Length; c++)
                            {
-                               if (r == c)
+                               if (c == -1)
                                {
                                    // Passing the name as the third argument selects the header
                                    // style in NavDrawerItem.
