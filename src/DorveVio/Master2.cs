@@ -76,6 +76,8 @@ namespace DorveVio
             {
                 // Service events may arrive off the UI thread, so all view changes are marshalled
                 // to the main thread.
+                if (e2.Error != null || e2.Cancelled)
+                    return;
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     this.Title = "";
