@@ -88,6 +88,7 @@ namespace DorveVio
                         try
                         {
                             bool errored3 = true;
+                            errored = false;
                             indicator.IsRunning = true;
                             indicator.IsVisible = true;
                             // Convert.ToUInt16 throws OverflowException for TransID values above
