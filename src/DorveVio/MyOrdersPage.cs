@@ -209,10 +209,13 @@ namespace DorveVio
                                                         obj.ProdCount = Prod_Count[i];
 														_ordersList.Add (obj);
 													}
-													// With no rows the page shows a notice and pops
-													// itself; the empty list is still bound below, after
-													// the pop has been awaited.
+													// With no rows and no later node with child elements,
+													// the page shows a notice and pops itself; the empty
+													// list is still bound below, after the pop has been
+													// awaited.
 													if (UserId.Length == 0) {
+														if (node.Skip (a + 1).Any (n => n.HasElements))
+															continue;
 														await DisplayAlert("", "You have no products in myorders", null, "OK");
 														await Navigation.PopAsync();
 
