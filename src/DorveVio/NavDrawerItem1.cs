@@ -108,8 +108,8 @@ namespace DorveVio
                             // listView must only be touched on the main thread.
                             Device.BeginInvokeOnMainThread(async () =>
                             {
-                                // Any exception here, including an error carried in e2.Result or a
-                                // null Submenu, is swallowed, leaving the list empty and the
+                                // Any exception here, including an error carried in e2.Result, is
+                                // reported in an alert, leaving the list empty and the
                                 // indicator already hidden.
                                 try
                                 {
@@ -129,7 +129,7 @@ namespace DorveVio
                                     for (int i = 0; i < ML.Length; i++)
                                     {
                                         favItemList[i] = new Group(ML[i].MenuName, ML[i].MenuCatId);
-                                        for (int j = 0; j < ML[i].Submenu.Length; j++)
+                                        for (int j = 0; ML[i].Submenu != null && j < ML[i].Submenu.Length; j++)
                                         {
                                             favItemList[i].Add(ML[i].Submenu[j]);
                                         }
@@ -145,6 +145,7 @@ namespace DorveVio
                                 }
                                 catch (Exception)
                                 {
+                                    DisplayAlertMessage("Error", "Unable to load categories");
                                 }
                             });
                         };
