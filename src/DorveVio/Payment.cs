@@ -234,24 +234,23 @@ namespace DorveVio
                                 errored = true;
                                 error = "Cancelled";
                             }
-                            // The alert is shown but execution continues, so reading e2.Result
-                            // below throws on a failed or cancelled call and the outer catch
-                            // swallows it.
+                            // A failed or cancelled call ends the tap after its alert.
                             if (!string.IsNullOrEmpty(error))
                             {
                                 await DisplayAlert("Error", error, "OK");
+                                return;
                             }
                             ArrayOfXElement result = e2.Result;
                             List<XElement> XL2 = result.Nodes;
                             int count2 = XL2.Count;
+                            TotAmount1 = 0;
                             if (count2 > 0)
                             {
                                 XElement Xecount2 = XL2[0];
                                 String xmlTree = Xecount2.ToString();
                                 bool exist = Xecount2.HasElements;
                                 // The arrays are only refreshed when the first node has children;
-                                // otherwise the values left from an earlier tap are reused to
-                                // build the rows.
+                                // otherwise the product list is emptied so no rows are built.
                                 if (exist)
                                 {
                                     ProductID = new string[0];
@@ -272,6 +271,10 @@ namespace DorveVio
                                     ProductQty = GetStringArrayValues(xmlTree, "Qty", "Table");
                                     ProductSPAmount = GetStringArrayValues(xmlTree, "Amount", "Table");
                                 }
+                                else
+                                {
+                                    ProductID = new string[0];
+                                }
                                 // PR is rebuilt and TotAmount1 reset on every tap so the order
                                 // never carries lines or totals from a previous attempt.
                                 PR = new ProductRowCollection[ProductID.Length];
@@ -281,7 +284,7 @@ namespace DorveVio
                                     Payment.PR[i3] = new ProductRowCollection();
                                     // Convert.ToInt16 throws OverflowException for IDs above 32767
                                     // and FormatException for "", which ends the whole tap
-                                    // silently via the catch.
+                                    // with the catch's alert.
                                     Payment.PR[i3].PId = Convert.ToInt16(Payment.ProductID[i3]);
                                     // The selling rate wins when it is non-zero; a zero selling
                                     // rate falls back to the actual price, e.g. UnitPrice 0 and
@@ -297,7 +300,7 @@ namespace DorveVio
 
                                     Payment.PR[i3].Code = Payment.ProductName[i3];
                                     Payment.PR[i3].LineTotal = Convert.ToDecimal(Payment.ProductSPAmount[i3]);
-                                    Payment.PR[i3].UserID = Convert.ToInt16(Payment.userid);
+                                    Payment.PR[i3].UserID = Payment.userid;
                                     Payment.PR[i3].Qty = Convert.ToInt16(Payment.ProductQty[i3]);
                                     // The order total is the sum of the server's Amount per line,
                                     // not Rate times Qty; for lines of 3000 and 2500 it is 5500,
@@ -354,10 +357,9 @@ namespace DorveVio
                                             ArrayOfXElement result1 = e.Result;
                                             List<XElement> XL3 = result1.Nodes;
                                             int count3 = XL3.Count;
-                                            // This tests the cart node count, not count3, so an
-                                            // empty address result still reaches XL3[0] and throws
-                                            // ArgumentOutOfRangeException.
-                                            if (count2 > 0)
+                                            // Only a non-empty address result is read; an empty
+                                            // one leaves the order fields as they were.
+                                            if (count3 > 0)
                                             {
                                                 XElement Xecount2 = XL3[0];
                                                 String xmlTree = Xecount2.ToString();
@@ -391,7 +393,7 @@ namespace DorveVio
                                                 // whatever it held from before.
                                                 if (AddressID.Length > 0)
                                                 {
-                                                    Payment.AC.AddressID = Convert.ToInt16(Payment.AddressID[0]);
+                                                    Payment.AC.AddressID = Convert.ToInt32(Payment.AddressID[0]);
                                                     Payment.AC.FullName = Payment.Name[0];
                                                     Payment.AC.Address1 = Payment.Address1[0];
                                                     Payment.AC.Address2 = Payment.Address2[0];
@@ -399,13 +401,13 @@ namespace DorveVio
                                                     Payment.AC.Pincode = Payment.Pincode[0];
                                                     Payment.AC.State = Payment.State[0];
                                                     Payment.AC.Mobile = Payment.Mobile[0];
-                                                    Payment.AC.UserID = Convert.ToInt16(Payment.userid);
+                                                    Payment.AC.UserID = Payment.userid;
                                                 }
 
                                                 Payment.SO.ShippingAddress = Payment.AC;
                                                 Payment.SO.BillingAddress = Payment.AC;
-                                                Payment.SO.UserID = Convert.ToInt16(Payment.userid);
-                                                Payment.SO.CustomerID = Convert.ToInt16(Payment.userid);
+                                                Payment.SO.UserID = Payment.userid;
+                                                Payment.SO.CustomerID = Payment.userid;
                                                 Payment.SO.TransType = TransGroup.COD;
                                                 // OrderAmt is the summed line total from the cart
                                                 // step, not a value returned by the server.
@@ -591,6 +593,7 @@ namespace DorveVio
                         catch (Exception ex)
                         {
                             ex.ToString();
+                            await DisplayAlert("Error", ex.Message, "OK");
                         }
                     });
                 };
