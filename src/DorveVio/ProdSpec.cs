@@ -14,6 +14,7 @@ namespace DorveVio
         string normText;
         string winText;
         Image Pic;
+        Label cardLabel;
         StackLayout stackLayout;
         /// <summary>
         /// The card shows pc.Desc1 as its one line. The Desc1, Desc2, rate and image properties
@@ -22,6 +23,7 @@ namespace DorveVio
         public ProdSpec(SpecificationColl pc)
         {
             label = new Label { TextColor = Color.Black, FontSize = 10, Text = pc.Desc1 };
+            cardLabel = label;
             tinyLabel = new Label { TextColor = Color.Black, FontSize = 10, Text = pc.Desc2 };
 
             StackLayout stackLayout = new StackLayout
@@ -52,12 +54,12 @@ namespace DorveVio
         public string ProductImageURL{get;set;}
 
         /// <summary>
-        /// Changes only the shared static label, so it restyles the newest card.
+        /// Changes the label of this card.
         /// </summary>
         public void SetLabelFont(double fontSize, FontAttributes attributes)
         {
-            label.FontSize = fontSize;
-            label.FontAttributes = attributes;
+            cardLabel.FontSize = fontSize;
+            cardLabel.FontAttributes = attributes;
         }
     }
 }
