@@ -237,9 +237,7 @@ namespace DorveVio
                 indicator.IsVisible = true;
 
 
-                // The Int16 conversion throws OverflowException for user ids above 32767. This
-                // sits outside any try, so the constructor would fail.
-                client.GetCustomerAddressListAsync(clsGlobal.AccessKey, Convert.ToInt16(userid), "");
+                client.GetCustomerAddressListAsync(clsGlobal.AccessKey, userid, "");
                 // The handler updates labels, so it marshals onto the UI thread. The WCF
                 // completion callback is not guaranteed to arrive there.
                 client.GetCustomerAddressListCompleted += (object sender, GetCustomerAddressListCompletedEventArgs e) =>
@@ -255,6 +253,7 @@ namespace DorveVio
                             indicator.IsVisible = false;
 
                             string strerror = null;
+                            errored = false;
 
                             if (e.Error != null)
                             {
@@ -283,9 +282,9 @@ namespace DorveVio
                             }
                             else
                             {
-                                // This is reached with no error text only when errored is still
-                                // true from an earlier load. The shown code never sets errored
-                                // back to false.
+                                // This is reached with no error text only when the error carried
+                                // an empty message. errored is reset at the start of each
+                                // completion.
                                 if (errored == false)
                                 {
                                     ArrayOfXElement xelemento = (ArrayOfXElement)e.Result;
@@ -331,11 +330,9 @@ namespace DorveVio
                                             try
                                             {
                                                 // GetNumericStringValue returns "" for a missing or
-                                                // blank AddressID, and Convert.ToInt16("") throws
-                                                // FormatException. Values outside -32768..32767 (for
-                                                // example "40000") throw OverflowException. Both
-                                                // fall back to 0.
-                                                addID = Convert.ToInt16(AddressID);
+                                                // blank AddressID, and Convert.ToInt32("") throws
+                                                // FormatException, which falls back to 0.
+                                                addID = Convert.ToInt32(AddressID);
                                             }
                                             catch (Exception excp)
                                             {
