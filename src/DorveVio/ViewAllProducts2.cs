@@ -192,15 +192,16 @@ namespace DorveVio
 
                                 Grid TableData = new Grid(){ ColumnSpacing = 1, RowSpacing = 1, VerticalOptions = LayoutOptions.FillAndExpand};
 
-                                // Without a first node, the arrays keep the values from the
-                                // previous load. The length check below then decides whether the
+                                // ProductID is emptied first, so a result with no products leaves
+                                // it empty. The length check below then decides whether the
                                 // page pops.
+                                ProductID = new string[] { };
                                 if (rows > 0)
                                 {
                                     var el = nods[0];
                                     string xmlF = el.ToString();
                                     // The arrays are cleared and refilled only when the first node
-                                    // has child elements; otherwise the previous contents stay.
+                                    // has child elements; otherwise ProductID stays empty.
                                     if (el.HasElements)
                                     {
                                         ProductID = new string[] { };
@@ -368,6 +369,7 @@ namespace DorveVio
 
                                 Grid TableData = new Grid(){ ColumnSpacing = 1, RowSpacing = 1, VerticalOptions = LayoutOptions.FillAndExpand};
 
+                                ProductID = new string[] { };
                                 if (rows > 0)
                                 {
                                     var el = nods[0];
@@ -520,6 +522,7 @@ namespace DorveVio
 
                                 Grid TableData = new Grid(){ ColumnSpacing = 1, RowSpacing = 1, VerticalOptions = LayoutOptions.FillAndExpand};
 
+                                ProductID = new string[] { };
                                 if (rows > 0)
                                 {
                                     var el = nods[0];
@@ -674,6 +677,7 @@ namespace DorveVio
 
                                 Grid TableData = new Grid(){ ColumnSpacing = 1, RowSpacing = 1, VerticalOptions = LayoutOptions.FillAndExpand};
 
+                                ProductID = new string[] { };
                                 if (rows > 0)
                                 {
                                     var el = nods[0];
