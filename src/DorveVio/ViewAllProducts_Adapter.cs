@@ -26,7 +26,7 @@ namespace DorveVio
 
         /// <summary>
         /// label and tinyLabel are static, so every tile shares them. Each new tile overwrites
-        /// them, and SetLabelFont changes only the most recently built tile's name label.
+        /// them; SetLabelFont uses this tile's own name label instead.
         /// </summary>
         public static Label label;
         public static Label tinyLabel;
@@ -35,6 +35,8 @@ namespace DorveVio
         string winText;
 
         Image Pic;
+
+        Label nameLabel;
 
         StackLayout stackLayout;
 
@@ -88,6 +90,7 @@ namespace DorveVio
                 HorizontalOptions = LayoutOptions.FillAndExpand,
             };
             label = new Label { TextColor=Color.Black, FontSize = 10, Text = PC1.ProductName, };
+            nameLabel = label;
             tinyLabel = new Label { TextColor = Color.Black, FontSize = 10, Text = PC1.ProductRPRate, };
 
             Button btn = new Button() { Text="Click",HeightRequest = 50,WidthRequest = 50};
@@ -154,12 +157,12 @@ namespace DorveVio
 
 
         /// <summary>
-        /// This acts on the shared static label, not on this tile's own instance.
+        /// This acts on this tile's own name label.
         /// </summary>
         public void SetLabelFont(double fontSize, FontAttributes attributes)
         {
-            label.FontSize = fontSize;
-            label.FontAttributes = attributes;
+            nameLabel.FontSize = fontSize;
+            nameLabel.FontAttributes = attributes;
         }
     }
 }
