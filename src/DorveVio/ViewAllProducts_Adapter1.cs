@@ -12,6 +12,7 @@ namespace DorveVio
 	{
 		clsGlobal cls_global = new clsGlobal();
 		public static Label label;
+		Label nameLabel;
 		public static Label tinyLabel;
 		public int Row { get; set; }
 
@@ -63,7 +64,7 @@ namespace DorveVio
 			}
 
 			Pic = new Image { Source = a.Source, HeightRequest = 100, WidthRequest = 100 };
-			label = new Label { TextColor = Color.Black, FontSize = 14, Text = pc.ProductName
+			nameLabel = label = new Label { TextColor = Color.Black, FontSize = 14, Text = pc.ProductName
 			};
 			var label1 = new Label
 			{
@@ -193,8 +194,8 @@ namespace DorveVio
 		}
 		public void SetLabelFont(double fontSize, FontAttributes attributes)
 		{
-			label.FontSize = fontSize;
-			label.FontAttributes = attributes;
+			nameLabel.FontSize = fontSize;
+			nameLabel.FontAttributes = attributes;
 		}
 	}
 }
