@@ -174,7 +174,7 @@ namespace DorveVio
                                 // cases msg is set to a non-empty text.
                                 if (!string.IsNullOrEmpty(msg))
                                 {
-                                    await DisplayAlert("Error", msg, "OK", null);
+                                    await DisplayAlert("Error", msg, "OK");
                                 }
 
                                 // The first node of the result holds the whole dataset markup. Its
@@ -192,20 +192,21 @@ namespace DorveVio
                                     var node = host[0];
                                     string markup = node.ToString();
 
+                                    // The arrays are cleared first because they are static.
+                                    // Otherwise values from an earlier load would survive if
+                                    // this response has no rows.
+                                    ProductID = new string[0];
+                                    ProductName = new string[0];
+                                    ProductCode = new string[0];
+                                    ProductImageURL = new string[0];
+                                    ProductImageURL2 = new string[0];
+                                    ProductRPRate = new string[0];
+                                    ProductSPRate = new string[0];
+                                    ProductQty = new string[0];
+                                    ProductSPAmount = new string[0];
+
                                     if (node.HasElements)
                                     {
-                                        // The arrays are cleared first because they are static.
-                                        // Otherwise values from an earlier load would survive if
-                                        // this response has no rows.
-                                        ProductID = new string[0];
-                                        ProductName = new string[0];
-                                        ProductCode = new string[0];
-                                        ProductImageURL = new string[0];
-                                        ProductImageURL2 = new string[0];
-                                        ProductRPRate = new string[0];
-                                        ProductSPRate = new string[0];
-                                        ProductQty = new string[0];
-                                        ProductSPAmount = new string[0];
 
                                         // Each array is read from the same "Table" elements in
                                         // document order, so their lengths and indexes line up. A
