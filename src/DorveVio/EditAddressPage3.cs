@@ -145,7 +145,7 @@ namespace DorveVio
 								AC.UserID = userid;
 
 							// An address with no country gets "INDIA".
-							if (AC.Country.Length == 0)
+							if (string.IsNullOrEmpty(AC.Country))
 								AC.Country = "INDIA";
 						}
 						else
@@ -258,8 +258,7 @@ namespace DorveVio
 				bool errored2 = true;
 				indicator.IsRunning=true;
 				indicator.IsVisible=true;
-				// Convert.ToInt16 throws OverflowException for ids above 32767.
-				client.GetAddressAsync (clsGlobal.AccessKey, Convert.ToInt16 (address_id));
+				client.GetAddressAsync (clsGlobal.AccessKey, address_id);
 
 				client.GetAddressCompleted += (object sender, GetAddressCompletedEventArgs e) => {
 					Device.BeginInvokeOnMainThread (async () => {
@@ -301,7 +300,7 @@ namespace DorveVio
 										// The last matching entry wins. If nothing matches, the
 										// picker stays at index 0.
 										for(int i=0;i<this.state_list.Length;i++){
-											if(AC.State.Equals(this.state_list[i])){
+											if(AC.State.Trim().Equals(this.state_list[i].Trim())){
 												state_list.SelectedIndex=i;
 											}
 										}
