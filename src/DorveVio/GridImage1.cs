@@ -29,6 +29,7 @@ namespace DorveVio
         /// </summary>
         public static Label label;
         public static Label tinyLabel;
+        Label nameLabel;
         string normText, winText;
         Image Pic;
         StackLayout stackLayout;
@@ -68,7 +69,7 @@ namespace DorveVio
                 
             };
 
-            GridImage1.label = new Label
+            nameLabel = GridImage1.label = new Label
             {
                 TextColor = Color.Black,
                 FontSize = 10,
@@ -99,12 +100,12 @@ namespace DorveVio
         }
 
         /// <summary>
-        /// Acts on the static label, so only the last tile constructed is affected.
+        /// Acts on this tile's own name label.
         /// </summary>
         public void SetLabelFont(double fontSize, FontAttributes attributes)
         {
-            label.FontSize = fontSize;
-            label.FontAttributes = attributes;
+            nameLabel.FontSize = fontSize;
+            nameLabel.FontAttributes = attributes;
         }
 
     }
