@@ -30,6 +30,7 @@ namespace DorveVio
         /// </summary>
         public static Label label;
         public static Label tinyLabel;
+        Label nameLabel;
         string normText, winText;
         Image Pic;
         StackLayout stackLayout;
@@ -68,7 +69,7 @@ namespace DorveVio
                 
             };
 
-            GridImage2.label = new Label
+            nameLabel = GridImage2.label = new Label
             {
                 TextColor = Color.Black,
                 FontSize = 10,
@@ -99,13 +100,12 @@ namespace DorveVio
         }
 
         /// <summary>
-        /// Changes only the label held in the static field, which belongs to the most recently
-        /// built tile.
+        /// Changes only this tile's name label.
         /// </summary>
         public void SetLabelFont(double fontSize, FontAttributes attributes)
         {
-            label.FontSize = fontSize;
-            label.FontAttributes = attributes;
+            nameLabel.FontSize = fontSize;
+            nameLabel.FontAttributes = attributes;
         }
 
     }
