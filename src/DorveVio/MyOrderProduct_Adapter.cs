@@ -9,9 +9,10 @@ namespace DorveVio
 
         /// <summary>
         /// This field is static, so it holds only the label of the most recently built card.
-        /// SetLabelFont therefore changes that one card, not every card on screen.
+        /// SetLabelFont uses each card's own name label instead.
         /// </summary>
         public static Label label;
+        Label nameLabel;
         public static Label tinyLabel;
 
         string normText, winText;
@@ -55,7 +56,7 @@ namespace DorveVio
                         WidthRequest = 100
                     };
 
-            label = new Label
+            nameLabel = label = new Label
             {
                 TextColor = Color.Black,
                 FontSize = 14,
@@ -196,12 +197,12 @@ namespace DorveVio
 
 
         /// <summary>
-        /// This affects the static label, which is the label of the last card constructed.
+        /// This affects the name label of this card.
         /// </summary>
         public void SetLabelFont(double fontSize, FontAttributes attributes)
         {
-            label.FontSize = fontSize;
-            label.FontAttributes = attributes;
+            nameLabel.FontSize = fontSize;
+            nameLabel.FontAttributes = attributes;
 
         }
 
