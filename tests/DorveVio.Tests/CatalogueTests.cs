@@ -43,6 +43,17 @@ namespace DorveVio.Tests
             Assert.Contains("Offer Products", home);
         }
 
+        [Fact]
+        public void HomePageWithFewerThanNineProductsShowsThemAll()
+        {
+            using var run = new AppRun();
+            lock (run.Shop.Gate)
+                run.Shop.Products.RemoveRange(5, run.Shop.Products.Count - 5);
+            string home = run.Restart();
+            Assert.Equal(5 + 5 + run.Shop.Products.Count(p => p.SpecialPrice > 0), Tiles(home));
+            Assert.Contains("Offer Products", home);
+        }
+
         [Theory]
         [InlineData(0)]
         [InlineData(1)]

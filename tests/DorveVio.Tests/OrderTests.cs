@@ -90,6 +90,31 @@ namespace DorveVio.Tests
             Assert.Contains("(Cart)", run.Run("back"));
         }
 
+        [Fact]
+        public void CheckoutKeepsAnAddressWithALargeIdAndAStateWithoutItsSpace()
+        {
+            using var run = new AppRun();
+            Customer customer = Shopper(run, true, (26, 1));
+            lock (run.Shop.Gate)
+                (customer.Addresses[0].Id, customer.Addresses[0].State) = (40000, "Maharashtra");
+            Assert.Contains("label \"Chennai,Maharashtra,PinCode-600001\"", run.Run("tap Cart", "tap CHECKOUT"));
+            Assert.Contains("= \"12 Lake Road\"", run.Run("tap \"EDIT ADDRESS\""));
+            run.Run("tap SAVE", "answer OK");
+            Assert.Equal("Maharashtra", customer.Addresses[0].State.Trim());
+        }
+
+        [Fact]
+        public void CheckoutRemoveTakesTheLineOutOfTheCart()
+        {
+            using var run = new AppRun();
+            Customer customer = Shopper(run, true, (26, 1), (2, 1));
+            Assert.Contains("(Checkout)", run.Run("tap Cart", "tap CHECKOUT"));
+            string cart = run.Run("tap REMOVE");
+            Assert.Equal(2, Assert.Single(customer.Cart).ProductId);
+            Assert.Contains("(Cart)", cart);
+            Assert.DoesNotContain("4K Ultra HD Smart TV 55 inch", cart);
+        }
+
         // ---- job 17: place an order ----
 
         [Fact]

@@ -142,6 +142,7 @@ namespace DorveVio.Tests
         [InlineData("3", 3)]
         [InlineData("0", 1)]
         [InlineData("", 1)]
+        [InlineData("2.5", 1)]
         public void QuantityChangeSetsTheAmountAndTheTotal(string typed, int qty)
         {
             using var run = new AppRun();
