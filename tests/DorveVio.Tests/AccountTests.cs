@@ -4,18 +4,13 @@ using Xunit;
 
 namespace DorveVio.Tests
 {
-    /// <summary>Jobs 7 to 13: log in, the saved login at start, register, forgot password, my account and
+    /// <summary>Log in, the saved login at start, register, forgot password, my account and
     /// log out, change password, edit address; then the rules those pages check.</summary>
     public class AccountTests
     {
         const string Phone = "9876543210";
         const string Nbsp = "\u00A0";
 
-        /// <summary>
-        /// The app started as AppRun starts it, the phone showing each screen once its queue has been
-        /// quiet for 50 ms (no service call pending) instead of 300: these pages run no timers, and
-        /// the many steps of their checks stay quick.
-        /// </summary>
         /// <summary>Taps and expects the page's (untitled) alert with that message, then answers it.</summary>
         static void Refused(AppRun run, string tap, string message)
         {
@@ -54,7 +49,7 @@ namespace DorveVio.Tests
             return screen;
         }
 
-        // ---- one test a job ----
+        // ---- the pages' tasks ----
 
         [Fact]
         public void LogInStoresTheSessionAndGoesBack()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DorveVio.Tests
 {
-    /// <summary>Jobs 1 to 4: the start, the home page, View All and the categories.</summary>
+    /// <summary>The start, the home page, View All and the categories.</summary>
     public class CatalogueTests
     {
         static int Tiles(string screen) => Regex.Matches(screen, @"\] GridImage").Count;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DorveVio.Tests
 {
-    /// <summary>Jobs 16 to 20: checkout and its address, placing an order, my orders, cancelling one, the Help sheet.</summary>
+    /// <summary>Checkout and its address, placing an order, my orders, cancelling one, the Help sheet.</summary>
     public class OrderTests
     {
         /// <summary>Logs a customer in, then gives them the cart lines (product id, quantity) and, if asked, a saved address.</summary>
@@ -45,7 +45,7 @@ namespace DorveVio.Tests
         }
 
 
-        // ---- job 16: checkout address ----
+        // ---- checkout address ----
 
         [Fact]
         public void CheckoutWithNoAddressAsksForOneThenShowsIt()
@@ -115,7 +115,7 @@ namespace DorveVio.Tests
             Assert.DoesNotContain("4K Ultra HD Smart TV 55 inch", cart);
         }
 
-        // ---- job 17: place an order ----
+        // ---- place an order ----
 
         [Fact]
         public void OrderNowWithCashOnDeliveryPlacesTheCartAsAnOrderAndEmptiesIt()
@@ -165,7 +165,7 @@ namespace DorveVio.Tests
             }
         }
 
-        // ---- job 18: my orders and an order's products ----
+        // ---- my orders and an order's products ----
 
         [Fact]
         public void MyOrdersListsTheOrdersNewestFirstAndShowsAnOrdersProducts()
@@ -197,7 +197,7 @@ namespace DorveVio.Tests
             Assert.Contains("(Main)", run.Run("answer OK"));
         }
 
-        // ---- job 19: cancel an order ----
+        // ---- cancel an order ----
 
         [Fact]
         public void CancelOrderShowsTheOrderCancelledInMyOrders()
@@ -215,7 +215,7 @@ namespace DorveVio.Tests
             Assert.DoesNotContain("CANCEL ORDER", run.Run("tap 3"));
         }
 
-        // ---- job 20: the Help sheet ----
+        // ---- the Help sheet ----
 
         [Fact]
         public void HelpOpensAboutUsAndReleaseNotes()

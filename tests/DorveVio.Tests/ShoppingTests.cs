@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DorveVio.Tests
 {
-    /// <summary>Jobs 5, 6, 14 and 15: product details, buy now, the cart and the wishlist.</summary>
+    /// <summary>Product details, buy now, the cart and the wishlist.</summary>
     public class ShoppingTests
     {
         static string Label(string text) => "label \"" + text + "\"";
@@ -50,7 +50,7 @@ namespace DorveVio.Tests
                 return string.Join(",", customer.Wishlist);
         }
 
-        // ---- job 5 ----
+        // ---- product details ----
 
         [Theory]
         [InlineData(false)]
@@ -83,7 +83,7 @@ namespace DorveVio.Tests
                 Label(cod ? "Cash on delivery available in Tamilnadu." : "Cash on delivery not available."));
         }
 
-        // ---- job 6 ----
+        // ---- buy now ----
 
         [Fact]
         public void BuyNowAddsTheProductAndOpensTheCart()
@@ -115,7 +115,7 @@ namespace DorveVio.Tests
             Assert.Equal("5x1", Cart(run, customer));
         }
 
-        // ---- job 14 ----
+        // ---- cart ----
 
         [Fact]
         public void CartShowsLinesRemovesOneAndMovesOneToTheWishlist()
@@ -167,7 +167,7 @@ namespace DorveVio.Tests
             Assert.Contains("(Main)", run.Run("answer OK"));
         }
 
-        // ---- job 15 ----
+        // ---- wishlist ----
 
         [Fact]
         public void WishlistListsItsItemsAndRemovesOne()
