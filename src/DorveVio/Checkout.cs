@@ -217,7 +217,7 @@ namespace DorveVio
                                         int l = collection.Count;
                                         for (int j = 0; j < l; j++)
                                         {
-                                            var xele = (XElement)(collection[j]);
+                                            var xele = collection[j];
                                             var resultstring = xele.ToString();
 
                                             if (xele.HasElements)
@@ -312,7 +312,7 @@ namespace DorveVio
                                 {
                                     // Only the first node of the result is read. The cart rows
                                     // (Table) and the total (Table1) are both expected inside it.
-                                    var xele = (XElement)collection[0];
+                                    var xele = collection[0];
                                     var resultstring = xele.ToString();
                                     Checkout.ProductID = new string[] { };
                                     if (xele.HasElements)

@@ -377,7 +377,7 @@ namespace DorveVio
                                 indicator.IsVisible = false;
 
 
-                                var error = (string)null;
+                                string error = null;
 
                                 if (e3.Error != null)
                                 {
@@ -385,7 +385,7 @@ namespace DorveVio
 
                                     if (clsGlobal.IsConnectingToInternet())
                                     {
-                                        error = ((Exception)e3.Error).Message;
+                                        error = e3.Error.Message;
                                     }
                                     else
                                     {
@@ -417,14 +417,14 @@ namespace DorveVio
                                             indicator.IsRunning = false;
                                             indicator.IsVisible = false;
 
-                                            var error1 = (string)null;
+                                            string error1 = null;
                                             if (e4.Error != null)
                                             {
                                                 errored = true;
 
                                                 if (clsGlobal.IsConnectingToInternet())
                                                 {
-                                                    error1 = ((Exception)e4.Error).Message;
+                                                    error1 = e4.Error.Message;
                                                 }
                                                 else
                                                 {
@@ -527,14 +527,14 @@ namespace DorveVio
                             indicator.IsRunning = false;
                             indicator.IsVisible = false;
 
-                            var error = (string)null;
+                            string error = null;
                             if (e3.Error != null)
                             {
                                 errored = true;
 
                                 if (clsGlobal.IsConnectingToInternet())
                                 {
-                                    error = ((Exception)e3.Error).Message;
+                                    error = e3.Error.Message;
                                 }
                                 else
                                 {
@@ -564,14 +564,14 @@ namespace DorveVio
                                         indicator.IsRunning = false;
                                         indicator.IsVisible = false;
 
-                                        var error1 = (string)null;
+                                        string error1 = null;
                                         if (e4.Error != null)
                                         {
                                             errored = true;
 
                                             if (clsGlobal.IsConnectingToInternet())
                                             {
-                                                error1 = ((Exception)e4.Error).Message;
+                                                error1 = e4.Error.Message;
                                             }
                                             else
                                             {
@@ -693,14 +693,14 @@ namespace DorveVio
                         indicator.IsRunning = false;
                         indicator.IsVisible = false;
 
-                        var error = (string)null;
+                        string error = null;
                         if (e3.Error != null)
                         {
                             errored = true;
 
                             if (clsGlobal.IsConnectingToInternet())
                             {
-                                error = ((Exception)e3.Error).Message;
+                                error = e3.Error.Message;
                             }
                             else
                             {

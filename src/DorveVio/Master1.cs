@@ -182,7 +182,7 @@ namespace DorveVio
                                {
                                    // Passing the name as the third argument selects the header
                                    // style in NavDrawerItem.
-                                   var square = new NavDrawerItem(index, Convert.ToString(ML[r].MenuName), Convert.ToString(ML[r].MenuName), "") { Row = r, Col = 0 };
+                                   var square = new NavDrawerItem(index, ML[r].MenuName, ML[r].MenuName, "") { Row = r, Col = 0 };
                                     grid.Children.Add(square, 0, index);
                                    index++;
                                }
@@ -190,12 +190,12 @@ namespace DorveVio
                                {
                                    // Empty third argument selects the plain row style, which
                                    // SetLabelFont relies on.
-                                   var square = new NavDrawerItem(index, Convert.ToString(ML[r].Submenu[c].SubMenuName), "", "")
+                                   var square = new NavDrawerItem(index, ML[r].Submenu[c].SubMenuName, "", "")
                                    {
                                        Row = r,
                                        Col = 0,
                                        MenuId = Convert.ToString(ML[r].Submenu[c].SubMenuCatId),
-                                       MenuName = Convert.ToString(ML[r].Submenu[c].SubMenuName)
+                                       MenuName = ML[r].Submenu[c].SubMenuName
                                    };
                                    var onTap = new TapGestureRecognizer
                                    {

@@ -98,14 +98,14 @@ namespace DorveVio
                             // the row has no tap handler.
                             if (i == j)
                             {
-                                var item = new NavDrawerItem(index, Convert.ToString(ML[i].MenuName), Convert.ToString(ML[i].MenuName), "") { Row = i, Col = 0 };
+                                var item = new NavDrawerItem(index, ML[i].MenuName, ML[i].MenuName, "") { Row = i, Col = 0 };
 
                                 grid.Children.Add(item, 0, index);
                                 index++;
                             }
                             else
                             {
-                                var item = new NavDrawerItem(index, Convert.ToString(ML[i].Submenu[j].SubMenuName), "", "") { Row = i, Col = 0 };
+                                var item = new NavDrawerItem(index, ML[i].Submenu[j].SubMenuName, "", "") { Row = i, Col = 0 };
                                 TapGestureRecognizer MoststapGestureRecognizer = new TapGestureRecognizer { Command = new Command(OnSquareTapped), CommandParameter = item };
                                 item.GestureRecognizers.Add(MoststapGestureRecognizer);
                                 // Every submenu of menu i overwrites the same cell, so squares[i,

@@ -411,10 +411,10 @@ namespace DorveVio
                                                 Payment.SO.TransType = TransGroup.COD;
                                                 // OrderAmt is the summed line total from the cart
                                                 // step, not a value returned by the server.
-                                                Payment.SO.OrderAmt = Convert.ToDecimal(Payment.TotAmount1);
+                                                Payment.SO.OrderAmt = Payment.TotAmount1;
                                                 // DateTime.Today has no time part, so the hh:mm
                                                 // portion is always 12:00 in this format.
-                                                Payment.SO.DocDate =Convert.ToString( DateTime.Today.ToString("dd-MMM-yyyy hh:mm"));
+                                                Payment.SO.DocDate = DateTime.Today.ToString("dd-MMM-yyyy hh:mm");
                                             }
 
                                             // This instance is replaced by the service result when

@@ -198,7 +198,7 @@ namespace DorveVio
 						// Convert.ToInt16 throws for product IDs outside -32768..32767. That
 						// exception lands in the outer catch, leaving only the toolbar and the
 						// hidden indicator on the page.
-						client.GetProductsAsync (clsGlobal.AccessKey, (int)Convert.ToInt16(pc.ProductID), "");
+						client.GetProductsAsync (clsGlobal.AccessKey, Convert.ToInt16(pc.ProductID), "");
 						// Nothing is added to MStack until both service calls complete, so the
 						// page body stays empty while they run.
 						client.GetProductsCompleted += (sender2, e2) => {
@@ -352,7 +352,7 @@ namespace DorveVio
 									// has been handled, so the whole page is assembled in the
 									// inner callback. Nothing from either reply is shown if this
 									// second call never completes.
-									client.GetProductAttributeAsync (clsGlobal.AccessKey, (int)Convert.ToInt16(pc.ProductID), "");
+									client.GetProductAttributeAsync (clsGlobal.AccessKey, Convert.ToInt16(pc.ProductID), "");
 									client.GetProductAttributeCompleted += (sender, e) => {
 										Device.BeginInvokeOnMainThread (async () => {
 											try {
@@ -542,7 +542,7 @@ namespace DorveVio
 			if (DorveVio.Helpers.Settings.CheckLogin()) {
 				// Only one unit of the product is added per tap. The same Int16 conversion limit
 				// applies to the product ID.
-				client.AddCartProductAsync (clsGlobal.AccessKey,DorveVio.Helpers.Settings.UserId,(int)Convert.ToInt16(pcn.ProductID),1);
+				client.AddCartProductAsync (clsGlobal.AccessKey,DorveVio.Helpers.Settings.UserId,Convert.ToInt16(pcn.ProductID),1);
 
 				client.AddCartProductCompleted +=Cartproduct = (sender, e) => Device.BeginInvokeOnMainThread(async () =>
 					{

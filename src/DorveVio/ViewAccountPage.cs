@@ -287,7 +287,7 @@ namespace DorveVio
                                 // completion.
                                 if (errored == false)
                                 {
-                                    ArrayOfXElement xelemento = (ArrayOfXElement)e.Result;
+                                    ArrayOfXElement xelemento = e.Result;
                                     var elementstest = xelemento.Nodes;
                                     var myCollection = elementstest;
 

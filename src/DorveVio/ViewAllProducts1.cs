@@ -253,7 +253,7 @@ namespace DorveVio
 								// this handler after the alert, and the list is never added to the
 								// page.
 								ArrayOfXElement result = e2.Result;
-								List<XElement> Records = result.Nodes as List<XElement>;
+								List<XElement> Records = result.Nodes;
 								int value = Records.Count;
 
 								ListView list_view = new ListView();
@@ -387,7 +387,7 @@ namespace DorveVio
 								}
 
 								ArrayOfXElement result = e2.Result;
-								List<XElement> Records = result.Nodes as List<XElement>;
+								List<XElement> Records = result.Nodes;
 								int value = Records.Count;
 
 								ListView list_view = new ListView();
@@ -519,7 +519,7 @@ namespace DorveVio
 								}
 
 								ArrayOfXElement result = e2.Result;
-								List<XElement> Records = result.Nodes as List<XElement>;
+								List<XElement> Records = result.Nodes;
 								int value = Records.Count;
 
 								ListView list_view = new ListView();
@@ -650,7 +650,7 @@ namespace DorveVio
 								}
 
 								ArrayOfXElement result = e2.Result;
-								List<XElement> Records = result.Nodes as List<XElement>;
+								List<XElement> Records = result.Nodes;
 								int value = Records.Count;
 
 								ListView list_view = new ListView();

@@ -181,10 +181,7 @@ namespace DorveVio
                                 // "Table" children are the product rows and its "Table1" children
                                 // carry the total.
                                 ArrayOfXElement array = e2.Result;
-                                // The "as" cast gives null when Nodes is not a List<XElement>. The
-                                // following Count then throws, and the empty catch below swallows
-                                // it.
-                                var host = array.Nodes as List<XElement>;
+                                var host = array.Nodes;
                                 int count = host.Count;
 
                                 if (count > 0)

@@ -36,7 +36,7 @@ namespace DorveVio
         {
             bhb = new BasicHttpBinding();
             bhb.MaxBufferSize = int.MaxValue;
-            bhb.MaxReceivedMessageSize = 2147483647;
+            bhb.MaxReceivedMessageSize = int.MaxValue;
             bhb.TextEncoding = Encoding.UTF8;
             bhb.OpenTimeout = TimeSpan.Parse("00:10:00");
             bhb.CloseTimeout = TimeSpan.Parse("00:10:00");
@@ -52,7 +52,7 @@ namespace DorveVio
         {
             bhb = new BasicHttpBinding();
             bhb.MaxBufferSize = int.MaxValue;
-            bhb.MaxReceivedMessageSize = 2147483647;
+            bhb.MaxReceivedMessageSize = int.MaxValue;
             bhb.TextEncoding = Encoding.UTF8;
             bhb.OpenTimeout = TimeSpan.Parse("00:05:00");
             bhb.CloseTimeout = TimeSpan.Parse("00:05:00");
@@ -66,7 +66,7 @@ namespace DorveVio
         {
             bhb = new BasicHttpBinding();
             bhb.MaxBufferSize = int.MaxValue;
-            bhb.MaxReceivedMessageSize = 2147483647;
+            bhb.MaxReceivedMessageSize = int.MaxValue;
             bhb.TextEncoding = Encoding.UTF8;
             bhb.OpenTimeout = TimeSpan.Parse("00:05:00");
             bhb.CloseTimeout = TimeSpan.Parse("00:05:00");
