@@ -83,8 +83,7 @@ namespace DorveVio
 				Priority = 1,
 				Order = ToolbarItemOrder.Primary,
 			};
-			var cot = CartToolBarItem;
-			cot.Command = new Command(() => Action2());
+			CartToolBarItem.Command = new Command(() => Action2());
 
 
 			var SToolBarItem = new ToolbarItem()
@@ -94,8 +93,7 @@ namespace DorveVio
 				Priority = 1,
 				Order = ToolbarItemOrder.Primary,
 			};
-			var cou = SToolBarItem;
-			cou.Command = new Command(() => Action2());
+			SToolBarItem.Command = new Command(() => Action2());
 		
 			this.ToolbarItems.Add(CartToolBarItem);
 			this.ToolbarItems.Add(helpToolBarItem);
@@ -437,7 +435,7 @@ namespace DorveVio
 						Children = { ProductQty, numEntry }
 					};
 
-					var p1p2stack = new StackLayout
+					var detailsStack = new StackLayout
 					{
 						BackgroundColor = Color.White,
 						HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -453,7 +451,7 @@ namespace DorveVio
 						BackgroundColor = Color.White,
 						HorizontalOptions = LayoutOptions.Start,
 						Orientation = StackOrientation.Horizontal,
-						Children = { ProductImageURL, p1p2stack }
+						Children = { ProductImageURL, detailsStack }
 					};
 
 

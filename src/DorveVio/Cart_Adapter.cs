@@ -387,8 +387,8 @@ namespace DorveVio
 
                                                 if (count > 0)
                                                 {
-                                                    XElement xMLK = AL[0];
-                                                    String strXMLKart = xMLK.ToString();
+                                                    XElement cartNode = AL[0];
+                                                    String strXMLKart = cartNode.ToString();
                                                     // Collects the Total child of every Table1 element.
                                                     // Items[0] throws when there is none, and the empty
                                                     // catch then leaves both labels unchanged.
@@ -514,8 +514,8 @@ namespace DorveVio
 
                                                 if (count > 0)
                                                 {
-                                                    XElement xMLK = AL[0];
-                                                    String strXMLKart = xMLK.ToString();
+                                                    XElement cartNode = AL[0];
+                                                    String strXMLKart = cartNode.ToString();
                                                     var Items = GetStringArrayValues(strXMLKart, "Total", "Table1");
 
                                                     
@@ -759,8 +759,8 @@ namespace DorveVio
                                                 // the user stays on the current page.
                                                 if (count > 0)
                                                 {
-                                                    XElement xMLK = AL[0];
-                                                    String strXMLKart = xMLK.ToString();
+                                                    XElement cartNode = AL[0];
+                                                    String strXMLKart = cartNode.ToString();
                                                     // Lists the ProductID of each Table row still in the
                                                     // cart.
                                                     var Items = GetStringArrayValues(strXMLKart, "ProductID", "Table");

@@ -489,7 +489,7 @@ namespace DorveVio
             var searchResult = new List<Productcollection>();
             for (int k = 0; k < limits; k++)
             {
-                var sea = new Productcollection
+                var product = new Productcollection
                 {
                     ProductID = ProductID[k],
                     ProductName= ProductName[k],
@@ -499,7 +499,7 @@ namespace DorveVio
                     ProductSPAmount = ProductSPAmount[k],
                     ProductQty=ProductQty[k],
                 };
-                searchResult.Add(sea);
+                searchResult.Add(product);
             }
             return searchResult;
         }

@@ -349,8 +349,6 @@ namespace DorveVio
             {
 
 #region QTY
-                string temppiece = PCN.ProductName;
-
                 // Convert.ToInt32 and ToDecimal throw on non-numeric text. That happens outside
                 // the try, so an empty or non-numeric quantity escapes the handler.
                 var ID = Convert.ToInt32(PCN.ProductID);

@@ -41,7 +41,7 @@ namespace DorveVio
 			this.BackgroundColor = clsGlobal.ios_bgd;
 			Thickness padding = this.Padding;
 			back = true;
-			StackLayout abc = new StackLayout { Padding = padding, Orientation = StackOrientation.Vertical };
+			StackLayout layout = new StackLayout { Padding = padding, Orientation = StackOrientation.Vertical };
 
 			var label_size = 18;
 			var seperation = 2.0;
@@ -86,31 +86,31 @@ namespace DorveVio
 
 			var btn = clsGlobal.CreateButton5 ("  SAVE  ");
 
-			abc.Children.Insert (0, indicator);
-			abc.Children.Add (lbl_1);
-			abc.Children.Add(clsGlobal.CreateLabel(" ",seperation));
-			abc.Children.Add(label_2);
-			abc.Children.Add(editor_2);
-			abc.Children.Add(clsGlobal.CreateLabel(" ",seperation));
-			abc.Children.Add(label_3);
-			abc.Children.Add(editor_3);
-			abc.Children.Add(clsGlobal.CreateLabel(" ",seperation));
-			abc.Children.Add(label_4);
-			abc.Children.Add(editor_4);
-			abc.Children.Add(clsGlobal.CreateLabel(" ",seperation));
-			abc.Children.Add(label_5);
-			abc.Children.Add(editor_5);
-			abc.Children.Add(clsGlobal.CreateLabel(" ",seperation));
-			abc.Children.Add(label_6);
-			abc.Children.Add(editor_6);
-			abc.Children.Add(clsGlobal.CreateLabel(" ",seperation));
-			abc.Children.Add(label_7);
-			abc.Children.Add(state);
-			abc.Children.Add(clsGlobal.CreateLabel(" ",seperation));
-			abc.Children.Add(label_8);
-			abc.Children.Add(editor_8);
-			abc.Children.Add(clsGlobal.CreateLabel(" ",seperation));
-			abc.Children.Add(btn);
+			layout.Children.Insert (0, indicator);
+			layout.Children.Add (lbl_1);
+			layout.Children.Add(clsGlobal.CreateLabel(" ",seperation));
+			layout.Children.Add(label_2);
+			layout.Children.Add(editor_2);
+			layout.Children.Add(clsGlobal.CreateLabel(" ",seperation));
+			layout.Children.Add(label_3);
+			layout.Children.Add(editor_3);
+			layout.Children.Add(clsGlobal.CreateLabel(" ",seperation));
+			layout.Children.Add(label_4);
+			layout.Children.Add(editor_4);
+			layout.Children.Add(clsGlobal.CreateLabel(" ",seperation));
+			layout.Children.Add(label_5);
+			layout.Children.Add(editor_5);
+			layout.Children.Add(clsGlobal.CreateLabel(" ",seperation));
+			layout.Children.Add(label_6);
+			layout.Children.Add(editor_6);
+			layout.Children.Add(clsGlobal.CreateLabel(" ",seperation));
+			layout.Children.Add(label_7);
+			layout.Children.Add(state);
+			layout.Children.Add(clsGlobal.CreateLabel(" ",seperation));
+			layout.Children.Add(label_8);
+			layout.Children.Add(editor_8);
+			layout.Children.Add(clsGlobal.CreateLabel(" ",seperation));
+			layout.Children.Add(btn);
 
 			btn.Clicked += async (sender, e) => {
 				try
@@ -355,7 +355,7 @@ namespace DorveVio
 				ShowLoginPage();
 
 			var mainStackLayout = new ScrollView {
-				Content = abc,
+				Content = layout,
 			};
 			// Build the page.
 			var rootStackLayout = new StackLayout { Children = { mainStackLayout } };

@@ -178,7 +178,7 @@ namespace DorveVio
                 }
                 catch (Exception exc)
                 {
-                    string exs = exc.Message;
+                    string errorText = exc.Message;
                 }
             };
 

@@ -139,7 +139,7 @@ namespace DorveVio
                             if (errored2)
                             {
                                 errored2 = false;
-                                string ggg = null;
+                                string errorText = null;
                                 if (e2.Error != null)
                                 {
                                     errored = true;
@@ -147,20 +147,20 @@ namespace DorveVio
                                     // when the device is offline; otherwise the service's own
                                     // error message is shown.
                                     if (clsGlobal.IsConnectingToInternet())
-                                        ggg = e2.Error.Message;
+                                        errorText = e2.Error.Message;
                                     else
-                                        ggg = "No Internet Connection";
+                                        errorText = "No Internet Connection";
                                 }
                                 else if (e2.Cancelled)
                                 {
                                     errored = true;
-                                    ggg = "Cancelled";
+                                    errorText = "Cancelled";
                                 }
 
-                                if (!string.IsNullOrEmpty(ggg))
+                                if (!string.IsNullOrEmpty(errorText))
                                 {
                                     errored = true;
-                                    await DisplayAlert("Error", ggg, null, "OK");
+                                    await DisplayAlert("Error", errorText, null, "OK");
                                 }
                                 else
                                 {

@@ -26,23 +26,23 @@ namespace DorveVio
                 Orientation = StackOrientation.Horizontal
             };
 
-            StackLayout menuexcel = new StackLayout
+            StackLayout buttonStack = new StackLayout
             {
                 Orientation = StackOrientation.Vertical,
                 Spacing = 15
             };
 
-            StackLayout menuexcelreg = new StackLayout
+            StackLayout forgotStack = new StackLayout
             {
                 Orientation = StackOrientation.Vertical,
                 Spacing = 15
             };
             horizontalLayout.Padding = new Thickness(10, this.Padding.Top, 10, this.Padding.Bottom);
-            StackLayout menuexce = new StackLayout
+            StackLayout spacerStack = new StackLayout
             {
                 Orientation = StackOrientation.Horizontal
             };
-            StackLayout menuexc = new StackLayout
+            StackLayout showPasswordStack = new StackLayout
             {
                 Orientation = StackOrientation.Vertical,
                 Spacing = 10
@@ -105,11 +105,11 @@ namespace DorveVio
             };
 
 
-            menuexc.Children.Insert(1, img2);
-            menuexc.Children.Insert(2, show_password);
+            showPasswordStack.Children.Insert(1, img2);
+            showPasswordStack.Children.Insert(2, show_password);
 
-            menuexc.VerticalOptions = LayoutOptions.Center;
-            menuexc.HorizontalOptions = LayoutOptions.Center;
+            showPasswordStack.VerticalOptions = LayoutOptions.Center;
+            showPasswordStack.HorizontalOptions = LayoutOptions.Center;
 
             show_password.VerticalOptions = LayoutOptions.Center;
             show_password.HorizontalOptions = LayoutOptions.Center;
@@ -145,7 +145,7 @@ namespace DorveVio
                                         {
                                             indicator.IsRunning = false;
                                             indicator.IsVisible = false;
-                                            string error111 = null;
+                                            string loginError = null;
                                             if (errored2)
                                             {
                                                 if (e2.Error != null)
@@ -153,28 +153,28 @@ namespace DorveVio
                                                     errored = true;
                                                     if (clsGlobal.IsConnectingToInternet())
                                                     {
-                                                        error111 = e2.Error.Message;
+                                                        loginError = e2.Error.Message;
                                                     }
                                                     else
                                                     {
-                                                        error111 = "No Internet Connection";
+                                                        loginError = "No Internet Connection";
                                                     }
                                                 }
                                                 else if (e2.Cancelled)
                                                 {
                                                     errored = true;
-                                                    error111 = "Cancelled";
+                                                    loginError = "Cancelled";
                                                 }
-                                                if (!string.IsNullOrEmpty(error111))
+                                                if (!string.IsNullOrEmpty(loginError))
                                                 {
                                                     errored = true;
-                                                    await this.DisplayAlert("Error", error111, "OK");
+                                                    await this.DisplayAlert("Error", loginError, "OK");
                                                 }
                                                 else
                                                 {
                                                     if (errored)
                                                     {
-                                                        await this.DisplayAlert("", error111, "OK");
+                                                        await this.DisplayAlert("", loginError, "OK");
                                                     }
                                                     else if (e2.Result.Equals("OK"))
                                                     {
@@ -198,22 +198,22 @@ namespace DorveVio
                                                                             errored = true;
                                                                             if (clsGlobal.IsConnectingToInternet())
                                                                             {
-                                                                                error111 = e3.Error.Message;
+                                                                                loginError = e3.Error.Message;
                                                                             }
                                                                             else
                                                                             {
-                                                                                error111 = "No Internet Connection";
+                                                                                loginError = "No Internet Connection";
                                                                             }
                                                                         }
                                                                         else if (e3.Cancelled)
                                                                         {
                                                                             errored = true;
-                                                                            error111 = "Cancelled";
+                                                                            loginError = "Cancelled";
                                                                         }
-                                                                        if (!string.IsNullOrEmpty(error111))
+                                                                        if (!string.IsNullOrEmpty(loginError))
                                                                         {
                                                                             errored = true;
-                                                                            await this.DisplayAlert("Error", error111, "OK");
+                                                                            await this.DisplayAlert("Error", loginError, "OK");
                                                                         }
                                                                         else
                                                                         {
@@ -401,17 +401,17 @@ namespace DorveVio
             horizontalLayout.Children.Insert(6, password_label);
             horizontalLayout.Children.Insert(7, editor_2);
             horizontalLayout.Children.Insert(8, clsGlobal.CreateLabel(" ", 8));
-            horizontalLayout.Children.Insert(9, menuexc);
+            horizontalLayout.Children.Insert(9, showPasswordStack);
             horizontalLayout.Children.Insert(10, clsGlobal.CreateLabel(" ", 8));
-            menuexcel.Children.Insert(2, login);
-            menuexcel.Children.Insert(4, register);
-            menuexcel.HorizontalOptions = LayoutOptions.Center;
-            menuexcelreg.Children.Insert(0, forgot2);
-            menuexcelreg.HorizontalOptions = LayoutOptions.Center;
-            horizontalLayout.Children.Insert(11, menuexcel);
+            buttonStack.Children.Insert(2, login);
+            buttonStack.Children.Insert(4, register);
+            buttonStack.HorizontalOptions = LayoutOptions.Center;
+            forgotStack.Children.Insert(0, forgot2);
+            forgotStack.HorizontalOptions = LayoutOptions.Center;
+            horizontalLayout.Children.Insert(11, buttonStack);
             horizontalLayout.Children.Insert(12, clsGlobal.CreateLabel(" ", 8));
-            horizontalLayout.Children.Insert(13, menuexcelreg);
-            horizontalLayout.Children.Insert(14, menuexce);
+            horizontalLayout.Children.Insert(13, forgotStack);
+            horizontalLayout.Children.Insert(14, spacerStack);
             horizontalLayout.Children.Insert(15, clsGlobal.CreateLabel(" ", 20));
 
             horizontalLayout.Children.Insert(16, indicator);
@@ -449,23 +449,23 @@ namespace DorveVio
                 Orientation = StackOrientation.Horizontal
             };
 
-            StackLayout menuexcel = new StackLayout
+            StackLayout buttonStack = new StackLayout
             {
                 Orientation = StackOrientation.Vertical,
                 Spacing = 15
             };
 
-            StackLayout menuexcelreg = new StackLayout
+            StackLayout forgotStack = new StackLayout
             {
                 Orientation = StackOrientation.Vertical,
                 Spacing = 15
             };
             horizontalLayout.Padding = new Thickness(10, this.Padding.Top, 10, this.Padding.Bottom);
-            StackLayout menuexce = new StackLayout
+            StackLayout spacerStack = new StackLayout
             {
                 Orientation = StackOrientation.Horizontal
             };
-            StackLayout menuexc = new StackLayout
+            StackLayout showPasswordStack = new StackLayout
             {
                 Orientation = StackOrientation.Vertical,
                 Spacing = 10
@@ -529,11 +529,11 @@ namespace DorveVio
             };
 
 
-            menuexc.Children.Insert(1, img2);
-            menuexc.Children.Insert(2, show_password);
+            showPasswordStack.Children.Insert(1, img2);
+            showPasswordStack.Children.Insert(2, show_password);
 
-            menuexc.VerticalOptions = LayoutOptions.Center;
-            menuexc.HorizontalOptions = LayoutOptions.Center;
+            showPasswordStack.VerticalOptions = LayoutOptions.Center;
+            showPasswordStack.HorizontalOptions = LayoutOptions.Center;
 
             show_password.VerticalOptions = LayoutOptions.Center;
             show_password.HorizontalOptions = LayoutOptions.Center;
@@ -569,7 +569,7 @@ namespace DorveVio
                                         {
                                             indicator.IsRunning = false;
                                             indicator.IsVisible = false;
-                                            string error111 = null;
+                                            string loginError = null;
                                             if (errored2)
                                             {
                                                 if (e2.Error != null)
@@ -577,28 +577,28 @@ namespace DorveVio
                                                     errored = true;
                                                     if (clsGlobal.IsConnectingToInternet())
                                                     {
-                                                        error111 = e2.Error.Message;
+                                                        loginError = e2.Error.Message;
                                                     }
                                                     else
                                                     {
-                                                        error111 = "No Internet Connection";
+                                                        loginError = "No Internet Connection";
                                                     }
                                                 }
                                                 else if (e2.Cancelled)
                                                 {
                                                     errored = true;
-                                                    error111 = "Cancelled";
+                                                    loginError = "Cancelled";
                                                 }
-                                                if (!string.IsNullOrEmpty(error111))
+                                                if (!string.IsNullOrEmpty(loginError))
                                                 {
                                                     errored = true;
-                                                    await this.DisplayAlert("Error", error111, "OK");
+                                                    await this.DisplayAlert("Error", loginError, "OK");
                                                 }
                                                 else
                                                 {
                                                     if (errored)
                                                     {
-                                                        await this.DisplayAlert("", error111, "OK");
+                                                        await this.DisplayAlert("", loginError, "OK");
                                                     }
                                                     else if (e2.Result.Equals("OK"))
                                                     {
@@ -622,22 +622,22 @@ namespace DorveVio
                                                                             errored = true;
                                                                             if (clsGlobal.IsConnectingToInternet())
                                                                             {
-                                                                                error111 = e3.Error.Message;
+                                                                                loginError = e3.Error.Message;
                                                                             }
                                                                             else
                                                                             {
-                                                                                error111 = "No Internet Connection";
+                                                                                loginError = "No Internet Connection";
                                                                             }
                                                                         }
                                                                         else if (e3.Cancelled)
                                                                         {
                                                                             errored = true;
-                                                                            error111 = "Cancelled";
+                                                                            loginError = "Cancelled";
                                                                         }
-                                                                        if (!string.IsNullOrEmpty(error111))
+                                                                        if (!string.IsNullOrEmpty(loginError))
                                                                         {
                                                                             errored = true;
-                                                                            await this.DisplayAlert("Error", error111, "OK");
+                                                                            await this.DisplayAlert("Error", loginError, "OK");
                                                                         }
                                                                         else
                                                                         {
@@ -841,17 +841,17 @@ namespace DorveVio
             horizontalLayout.Children.Insert(6, password_label);
             horizontalLayout.Children.Insert(7, editor_2);
             horizontalLayout.Children.Insert(8, clsGlobal.CreateLabel(" ", 8));
-            horizontalLayout.Children.Insert(9, menuexc);
+            horizontalLayout.Children.Insert(9, showPasswordStack);
             horizontalLayout.Children.Insert(10, clsGlobal.CreateLabel(" ", 8));
-            menuexcel.Children.Insert(2, login);
-            menuexcel.Children.Insert(4, register);
-            menuexcel.HorizontalOptions = LayoutOptions.Center;
-            menuexcelreg.Children.Insert(0, forgot2);
-            menuexcelreg.HorizontalOptions = LayoutOptions.Center;
-            horizontalLayout.Children.Insert(11, menuexcel);
+            buttonStack.Children.Insert(2, login);
+            buttonStack.Children.Insert(4, register);
+            buttonStack.HorizontalOptions = LayoutOptions.Center;
+            forgotStack.Children.Insert(0, forgot2);
+            forgotStack.HorizontalOptions = LayoutOptions.Center;
+            horizontalLayout.Children.Insert(11, buttonStack);
             horizontalLayout.Children.Insert(12, clsGlobal.CreateLabel(" ", 8));
-            horizontalLayout.Children.Insert(13, menuexcelreg);
-            horizontalLayout.Children.Insert(14, menuexce);
+            horizontalLayout.Children.Insert(13, forgotStack);
+            horizontalLayout.Children.Insert(14, spacerStack);
             horizontalLayout.Children.Insert(15, clsGlobal.CreateLabel(" ", 20));
 
             horizontalLayout.Children.Insert(16, indicator);

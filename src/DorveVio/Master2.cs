@@ -160,9 +160,6 @@ namespace DorveVio
         {
             var square = (NavDrawerItem)parameter;
             square.BackgroundColor = Color.Accent;
-            int row = square.Row;
-            int col = square.Col;
-            var ssss = squares[row, col];
         }
 
         

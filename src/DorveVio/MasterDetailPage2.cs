@@ -160,7 +160,7 @@ namespace DorveVio
             }
             catch (Exception ex)
             {
-                var sac2 = ex.Message;
+                var errorText = ex.Message;
             }
         }
 

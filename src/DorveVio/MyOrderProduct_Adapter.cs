@@ -137,7 +137,7 @@ namespace DorveVio
                
             };
 
-            var decor = new StackLayout
+            var divider = new StackLayout
             {
                 BackgroundColor = Color.FromHex("#DCDCDC"),
                 WidthRequest = 1,
@@ -155,7 +155,7 @@ namespace DorveVio
             {
                 Orientation = StackOrientation.Horizontal,
                 HeightRequest = 40,
-                Children = { decor },
+                Children = { divider },
 
             };
 

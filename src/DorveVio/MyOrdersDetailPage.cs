@@ -77,8 +77,8 @@ namespace DorveVio
             listView = new ListView { IsGroupingEnabled = true, BackgroundColor = Color.White };
 
             var indicator = new ActivityIndicator { HorizontalOptions = LayoutOptions.CenterAndExpand, Color = Color.Black, IsVisible = false, };
-            Button b1 = clsGlobal.CreateButton5("CANCEL ORDER");
-            b1.Clicked += async (sender, e) =>
+            Button cancelButton = clsGlobal.CreateButton5("CANCEL ORDER");
+            cancelButton.Clicked += async (sender, e) =>
             {
                 try
                 {
@@ -198,7 +198,7 @@ namespace DorveVio
                                                                         await DisplayAlert("Error", error, null, "OK");
                                                                     }
                                                                 }
-                                                                catch (Exception f) { string sjabd = f.Message; }
+                                                                catch (Exception f) { string message = f.Message; }
 
                                                                 // Cleared last, after any alert has been awaited, so
                                                                 // the handler cannot repeat.
@@ -215,7 +215,7 @@ namespace DorveVio
                                                 await DisplayAlert("Error", error, null, "OK");
                                             }
                                         }
-                                        catch (Exception f) { string sjabd = f.Message; }
+                                        catch (Exception f) { string message = f.Message; }
 
                                         // Cleared after the first pass whatever the outcome,
                                         // including when an exception is swallowed above.
@@ -224,24 +224,24 @@ namespace DorveVio
                                 });
                             };
                         }
-                        catch (Exception f) { string sjabd = f.Message; }
+                        catch (Exception f) { string message = f.Message; }
                     }
                 }
-                catch (Exception f) { string sjabd = f.Message; }
+                catch (Exception f) { string message = f.Message; }
             };
-            Label sd = clsGlobal.CreateLabel("Product List", 18);
-            Label dd = clsGlobal.CreateLabel("Transaction ID : " + c_sol.TransID, 18);
-            StackLayout asd = new StackLayout
+            Label productListLabel = clsGlobal.CreateLabel("Product List", 18);
+            Label transactionLabel = clsGlobal.CreateLabel("Transaction ID : " + c_sol.TransID, 18);
+            StackLayout headerStack = new StackLayout
             {
                 Padding = new Thickness { Left = (10) },
             };
 
-            asd.Children.Add(sd);
-            asd.Children.Add(dd);
+            headerStack.Children.Add(productListLabel);
+            headerStack.Children.Add(transactionLabel);
 
             // The indicator is placed at the top, above the header labels.
             MStack.Children.Insert(0, indicator);
-            MStack.Children.Insert(1, asd);
+            MStack.Children.Insert(1, headerStack);
 
             Grid grid2 = new Grid
             {
@@ -396,7 +396,7 @@ namespace DorveVio
             // order shows no cancel action.
             if (!s.Equals("Cancelled"))
             {
-                MainStack.Children.Add(b1);
+                MainStack.Children.Add(cancelButton);
             }
 
             Padding = new Thickness(0, Device.OnPlatform(0, 0, 0), 0, 0);
@@ -443,7 +443,7 @@ namespace DorveVio
                 }
                 var action = await DisplayActionSheet("", "Cancel", null, new string[] { s, s1[2], s1[3], s1[4], s1[5] });
 
-                string fadfa = action;
+                string selected = action;
 
                 // Closes the side menu if there is one. Any exception is ignored so the chosen
                 // action still runs.
@@ -455,7 +455,7 @@ namespace DorveVio
 
                 // If the sheet returns null, this call throws, and the outer catch ends the
                 // handler without an action.
-                if (fadfa.Equals(s1[0]))
+                if (selected.Equals(s1[0]))
                 {
 
                     try
@@ -465,7 +465,7 @@ namespace DorveVio
                     }
                     catch (Exception e) { e.ToString(); }
                 }
-                else if (fadfa.Equals(s1[1]))
+                else if (selected.Equals(s1[1]))
                 {
                     try
                     {
@@ -474,7 +474,7 @@ namespace DorveVio
                     }
                     catch (Exception e) { e.ToString(); }
                 }
-                else if (fadfa.Equals(s1[2]))
+                else if (selected.Equals(s1[2]))
                 {
                     // Orders and Wishlist open a login page that carries a target name when the
                     // user is not logged in.
@@ -497,7 +497,7 @@ namespace DorveVio
                         catch (Exception e) { e.ToString(); }
                     }
                 }
-                else if (fadfa.Equals(s1[3]))
+                else if (selected.Equals(s1[3]))
                 {
                     if (Helpers.Settings.CheckLogin() == true)
                     {
@@ -518,7 +518,7 @@ namespace DorveVio
                         catch (Exception e) { e.ToString(); }
                     }
                 }
-                else if (fadfa.Equals(s1[4]))
+                else if (selected.Equals(s1[4]))
                 {
                     try
                     {
@@ -526,7 +526,7 @@ namespace DorveVio
                     }
                     catch (Exception e) { e.ToString(); }
                 }
-                else if (fadfa.Equals(s1[5]))
+                else if (selected.Equals(s1[5]))
                 {
                     try
                     {

@@ -162,7 +162,7 @@ namespace DorveVio
 											for (int a = 0; a < count; a++) {
 												XElement ele = node [a];
 												string strr = ele.ToString ();
-												string[] UserId = new string[0];
+												string[] TransId = new string[0];
 												string[] ListId = new string[0];
 												string[] DocNo = new string[0];
 												string[] DocDate = new string[0];
@@ -175,7 +175,7 @@ namespace DorveVio
 
 												if (ele.HasElements) {
 	
-													UserId = GetNumericStringArrayValues (strr, "TransID");
+													TransId = GetNumericStringArrayValues (strr, "TransID");
 													DocDate = GetDateStringArrayValues (strr, "DocDate");
 													DocNo = GetNumericStringArrayValues (strr, "DocNo");
 													ListId = GetNumericStringArrayValues (strr, "SalesTransId");
@@ -193,9 +193,9 @@ namespace DorveVio
 													// helper returns one entry per "Table" row, missing
 													// fields included, so all arrays have the same
 													// length.
-													for (int i = 0; i < UserId.Length; i++) {
+													for (int i = 0; i < TransId.Length; i++) {
 														Col_SaleOrderList obj = new Col_SaleOrderList ();
-														obj.TransID = UserId [i];
+														obj.TransID = TransId [i];
 														// The bound strings carry their "Date : ", "Order Id
 														// : ", "Price : " and "Status : " prefixes, so a
 														// detail page gets display text, not raw values.
@@ -213,7 +213,7 @@ namespace DorveVio
 													// the page shows a notice and pops itself; the empty
 													// list is still bound below, after the pop has been
 													// awaited.
-													if (UserId.Length == 0) {
+													if (TransId.Length == 0) {
 														if (node.Skip (a + 1).Any (n => n.HasElements))
 															continue;
 														await DisplayAlert("", "You have no products in myorders", null, "OK");
@@ -331,9 +331,9 @@ namespace DorveVio
 		public string[] GetStringArrayValues(string markup, string data)
 		{
 			string[] strTR = new string[0];
-			var aaa = from el in StreamRootChildDoc(new StringReader(markup))
+			var cells = from el in StreamRootChildDoc(new StringReader(markup))
 				select (string)el.Element(data);
-			strTR = aaa.ToArray();
+			strTR = cells.ToArray();
 			for (var i = 0; i < strTR.Length; i++)
 				try {
 					if (strTR[i] != null && strTR[i].Trim().Length > 0) {
@@ -357,9 +357,9 @@ namespace DorveVio
 		public string[] GetNumericStringArrayValues(string markup, string data)
 		{
 			string[] strTR = new string[0];
-			var aaa = from el in StreamRootChildDoc(new StringReader(markup))
+			var cells = from el in StreamRootChildDoc(new StringReader(markup))
 				select (string)el.Element(data);
-			strTR = aaa.ToArray();
+			strTR = cells.ToArray();
 			for (var i = 0; i < strTR.Length; i++)
 				try {
 					if (strTR[i] != null && strTR[i].Trim().Length > 0) {
@@ -384,9 +384,9 @@ namespace DorveVio
 		public string[] GetDateStringArrayValues(string markup, string data)
 		{
 			string[] strTR = new string[0];
-			var aaa = from el in StreamRootChildDoc(new StringReader(markup))
+			var cells = from el in StreamRootChildDoc(new StringReader(markup))
 				select (string)el.Element(data);
-			strTR = aaa.ToArray();
+			strTR = cells.ToArray();
 			for (var i = 0; i < strTR.Length; i++)
 				try {
 					if (strTR[i] != null && strTR[i].Trim().Length > 0) {

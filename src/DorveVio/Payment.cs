@@ -246,9 +246,9 @@ namespace DorveVio
                             TotAmount1 = 0;
                             if (count2 > 0)
                             {
-                                XElement Xecount2 = XL2[0];
-                                String xmlTree = Xecount2.ToString();
-                                bool exist = Xecount2.HasElements;
+                                XElement cartNode = XL2[0];
+                                String xmlTree = cartNode.ToString();
+                                bool exist = cartNode.HasElements;
                                 // The arrays are only refreshed when the first node has children;
                                 // otherwise the product list is emptied so no rows are built.
                                 if (exist)
@@ -361,9 +361,9 @@ namespace DorveVio
                                             // one leaves the order fields as they were.
                                             if (count3 > 0)
                                             {
-                                                XElement Xecount2 = XL3[0];
-                                                String xmlTree = Xecount2.ToString();
-                                                bool exist = Xecount2.HasElements;
+                                                XElement addressNode = XL3[0];
+                                                String xmlTree = addressNode.ToString();
+                                                bool exist = addressNode.HasElements;
                                                 if (exist)
                                                 {
                                                     AddressID = new string[0];

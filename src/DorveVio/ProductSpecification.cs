@@ -270,11 +270,11 @@ namespace DorveVio
 									stackStock = new StackLayout () { Children = { lblStock, lblEMI, lblCOD } };
 									stackStock.Padding = new Thickness (10, 10, 0, 10);
 
-									var KeyF = new Label () {
+									var keyFeaturesLabel = new Label () {
 										Text = "KEY FEATURES",
 										FontSize = heading_font
 									};
-									KeyStack = new StackLayout () { Children = { KeyF } };
+									KeyStack = new StackLayout () { Children = { keyFeaturesLabel } };
 									KeyStack.Padding = new Thickness (10, 10, 0, 10);
 									string[] DesValues;
 
@@ -465,7 +465,7 @@ namespace DorveVio
 												// name, prices, stock/EMI/COD, key features,
 												// description, then specifications, each group
 												// separated by a divider.
-												var Tsstack = new StackLayout () {
+												var pageStack = new StackLayout () {
 													Children = {
 														ImgStack, PNameStack, line1, RateStack, line2, stackStock, line3,
 														KeyStack, line4, DesStack, line5, SpecStack, ItemStack
@@ -474,7 +474,7 @@ namespace DorveVio
 
 												{
 													var ScrollViewer = new ScrollView () {
-														Content = Tsstack,
+														Content = pageStack,
 														VerticalOptions = LayoutOptions.FillAndExpand,
 														HorizontalOptions = LayoutOptions.FillAndExpand,
 														Orientation = ScrollOrientation.Vertical,

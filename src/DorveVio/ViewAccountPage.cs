@@ -287,9 +287,7 @@ namespace DorveVio
                                 // completion.
                                 if (errored == false)
                                 {
-                                    ArrayOfXElement xelemento = e.Result;
-                                    var elementstest = xelemento.Nodes;
-                                    var myCollection = elementstest;
+                                    var myCollection = e.Result.Nodes;
 
                                     int totalItemsCount = myCollection.Count;
                                     // Every node that has child elements overwrites the same four

@@ -160,13 +160,12 @@ namespace DorveVio
                                     int count = list.Count;
                                     ListView listView = new ListView();
                                     listView.VerticalOptions = LayoutOptions.FillAndExpand;
-                                    Grid mygrid = new Grid()
+                                    Grid grid = new Grid()
                                     {
                                         ColumnSpacing = 1,
                                         RowSpacing = 1,
                                         VerticalOptions = LayoutOptions.FillAndExpand,
                                     };
-                                    Grid grid = mygrid;
 
 
 
@@ -178,9 +177,9 @@ namespace DorveVio
                                     };
                                     if (count > 0)
                                     {
-                                        XElement xx = list[0];
-                                        string liststu = xx.ToString();
-                                        if (xx.HasElements == true)
+                                        XElement firstNode = list[0];
+                                        string firstMarkup = firstNode.ToString();
+                                        if (firstNode.HasElements == true)
                                         {
                                             // Every array is reset before it is filled, so nothing
                                             // from an earlier response is left when a field is
@@ -195,11 +194,11 @@ namespace DorveVio
                                             ProductSPRate = new String[] { };
                                             ProductType = new Boolean[] { };
 
-                                            ProductID = GetStringArrayValues(liststu, "ProductID", "Table");
-                                            ProductName = GetStringArrayValues(liststu, "ProductCode", "Table");
-                                            ProductImageURL = GetStringURL4ArrayValues(liststu, "ProductID", "Table");
-                                            ProductRPRate = GetStringArrayValues(liststu, "RegularPrice", "Table");
-                                            ProductSPRate = GetStringArrayValues(liststu, "SpecialPrice", "Table");
+                                            ProductID = GetStringArrayValues(firstMarkup, "ProductID", "Table");
+                                            ProductName = GetStringArrayValues(firstMarkup, "ProductCode", "Table");
+                                            ProductImageURL = GetStringURL4ArrayValues(firstMarkup, "ProductID", "Table");
+                                            ProductRPRate = GetStringArrayValues(firstMarkup, "RegularPrice", "Table");
+                                            ProductSPRate = GetStringArrayValues(firstMarkup, "SpecialPrice", "Table");
                                             ProductType = GetBoolArrayValues();
 
                                             squares2 = new ViewAllProducts_Adapter[ProductID.Length];
@@ -324,13 +323,12 @@ namespace DorveVio
                                         int count = list.Count;
                                         ListView listView = new ListView();
                                         listView.VerticalOptions = LayoutOptions.FillAndExpand;
-                                        Grid mygrid = new Grid()
+                                        Grid grid = new Grid()
                                         {
                                             ColumnSpacing = 1,
                                             RowSpacing = 1,
                                             VerticalOptions = LayoutOptions.FillAndExpand,
                                         };
-                                        Grid grid = mygrid;
 
 
 
@@ -342,9 +340,9 @@ namespace DorveVio
                                         };
                                         if (count > 0)
                                         {
-                                            XElement xx = list[0];
-                                            string liststu = xx.ToString();
-                                            if (xx.HasElements == true)
+                                            XElement firstNode = list[0];
+                                            string firstMarkup = firstNode.ToString();
+                                            if (firstNode.HasElements == true)
                                             {
                                                 ProductID = new String[] { };
                                                 ProductName = new String[] { };
@@ -356,11 +354,11 @@ namespace DorveVio
                                                 ProductSPRate = new String[] { };
                                                 ProductType = new Boolean[] { };
 
-                                                ProductID = GetStringArrayValues(liststu, "ProductID", "Table1");
-                                                ProductName = GetStringArrayValues(liststu, "ProductCode", "Table1");
-                                                ProductImageURL = GetStringURL4ArrayValues(liststu, "ProductID", "Table1");
-                                                ProductRPRate = GetStringArrayValues(liststu, "RegularPrice", "Table1");
-                                            ProductSPRate = GetStringArrayValues(liststu, "SpecialPrice", "Table1");
+                                                ProductID = GetStringArrayValues(firstMarkup, "ProductID", "Table1");
+                                                ProductName = GetStringArrayValues(firstMarkup, "ProductCode", "Table1");
+                                                ProductImageURL = GetStringURL4ArrayValues(firstMarkup, "ProductID", "Table1");
+                                                ProductRPRate = GetStringArrayValues(firstMarkup, "RegularPrice", "Table1");
+                                            ProductSPRate = GetStringArrayValues(firstMarkup, "SpecialPrice", "Table1");
                                             ProductType = GetBoolArrayValues();
 
                                                 squares2 = new ViewAllProducts_Adapter[ProductID.Length];
@@ -473,13 +471,12 @@ namespace DorveVio
                                     int count = list.Count;
                                     ListView listView = new ListView();
                                     listView.VerticalOptions = LayoutOptions.FillAndExpand;
-                                    Grid mygrid = new Grid()
+                                    Grid grid = new Grid()
                                     {
                                         ColumnSpacing = 1,
                                         RowSpacing = 1,
                                         VerticalOptions = LayoutOptions.FillAndExpand,
                                     };
-                                    Grid grid = mygrid;
 
 
 
@@ -491,9 +488,9 @@ namespace DorveVio
                                     };
                                     if (count > 0)
                                     {
-                                        XElement xx = list[0];
-                                        string liststu = xx.ToString();
-                                        if (xx.HasElements == true)
+                                        XElement firstNode = list[0];
+                                        string firstMarkup = firstNode.ToString();
+                                        if (firstNode.HasElements == true)
                                         {
                                             ProductID = new String[] { };
                                             ProductName = new String[] { };
@@ -505,11 +502,11 @@ namespace DorveVio
                                             ProductSPRate = new String[] { };
                                             ProductType = new Boolean[] { };
 
-                                            ProductID = GetStringArrayValues(liststu, "prod_id", "Table");
-                                            ProductName = GetStringArrayValues(liststu, "prod_name", "Table");
-                                            ProductImageURL = GetStringURL4ArrayValues(liststu, "prod_id", "Table");
-                                            ProductRPRate = GetStringArrayValues(liststu, "actual_price", "Table");
-                                            ProductSPRate = GetStringArrayValues(liststu, "special_price", "Table");
+                                            ProductID = GetStringArrayValues(firstMarkup, "prod_id", "Table");
+                                            ProductName = GetStringArrayValues(firstMarkup, "prod_name", "Table");
+                                            ProductImageURL = GetStringURL4ArrayValues(firstMarkup, "prod_id", "Table");
+                                            ProductRPRate = GetStringArrayValues(firstMarkup, "actual_price", "Table");
+                                            ProductSPRate = GetStringArrayValues(firstMarkup, "special_price", "Table");
 
                                             squares2 = new ViewAllProducts_Adapter[ProductID.Length];
 
@@ -617,13 +614,12 @@ namespace DorveVio
                                     int count = list.Count;
                                     ListView listView = new ListView();
                                     listView.VerticalOptions = LayoutOptions.FillAndExpand;
-                                    Grid mygrid = new Grid()
+                                    Grid grid = new Grid()
                                     {
                                         ColumnSpacing = 1,
                                         RowSpacing = 1,
                                         VerticalOptions = LayoutOptions.FillAndExpand,
                                     };
-                                    Grid grid = mygrid;
 
 
 
@@ -635,9 +631,9 @@ namespace DorveVio
                                     };
                                     if (count > 0)
                                     {
-                                        XElement xx = list[0];
-                                        string liststu = xx.ToString();
-                                        if (xx.HasElements == true)
+                                        XElement firstNode = list[0];
+                                        string firstMarkup = firstNode.ToString();
+                                        if (firstNode.HasElements == true)
                                         {
                                             ProductID = new String[] { };
                                             ProductName = new String[] { };
@@ -649,11 +645,11 @@ namespace DorveVio
                                             ProductSPRate = new String[] { };
                                             ProductType = new Boolean[] { };
 
-                                            ProductID = GetStringArrayValues(liststu, "ProductID", "Table");
-                                            ProductName = GetStringArrayValues(liststu, "ProductCode", "Table");
-                                            ProductImageURL = GetStringURL4ArrayValues(liststu, "ProductID", "Table");
-                                            ProductRPRate = GetStringArrayValues(liststu, "RegularPrice", "Table");
-                                            ProductSPRate = GetStringArrayValues(liststu, "SpecialPrice", "Table");
+                                            ProductID = GetStringArrayValues(firstMarkup, "ProductID", "Table");
+                                            ProductName = GetStringArrayValues(firstMarkup, "ProductCode", "Table");
+                                            ProductImageURL = GetStringURL4ArrayValues(firstMarkup, "ProductID", "Table");
+                                            ProductRPRate = GetStringArrayValues(firstMarkup, "RegularPrice", "Table");
+                                            ProductSPRate = GetStringArrayValues(firstMarkup, "SpecialPrice", "Table");
 
                                             squares2 = new ViewAllProducts_Adapter[ProductID.Length];
 

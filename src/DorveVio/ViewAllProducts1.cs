@@ -754,10 +754,10 @@ namespace DorveVio
 			}
 
 			//Call Detail Page
-			var sd = (Productcollection)e.SelectedItem;
+			var selectedProduct = (Productcollection)e.SelectedItem;
 			// The selection is cleared only after navigation starts, so the row does not stay
 			// highlighted when the user comes back.
-			await Navigation.PushAsync(new ProductSpecification(sd));
+			await Navigation.PushAsync(new ProductSpecification(selectedProduct));
 			//Cleanup cell select color
 			listView.SelectedItem = null;
 		}
@@ -925,14 +925,8 @@ namespace DorveVio
         /// </summary>
         async void OnSquareTapped2(object parameter)
 		{			
-			var sb = (ViewAllProducts_Adapter)parameter;
-			sb.BackgroundColor = Color.Accent;
-			int fa = sb.Row;
-			int sa = sb.Col;
-			var sg = squares2[fa];
-			string gg = sb.ProductName;
-			string gg2 = sb.ProductId;
-			string gg3 = sb.Rate;
+			var tile = (ViewAllProducts_Adapter)parameter;
+			tile.BackgroundColor = Color.Accent;
 		}
 
         /// <summary>

@@ -294,13 +294,13 @@ namespace DorveVio
                                 };
 
                                 // This banner is built but never added to any layout.
-                                StackLayout buy_stcklt = new StackLayout()
+                                StackLayout buyStack = new StackLayout()
                                 {
                                     HeightRequest = 100,
                                     BackgroundColor = Color.FromHex("#d92525"),
 
                                 };
-                                buy_stcklt.Children.Add(buylbl);
+                                buyStack.Children.Add(buylbl);
 
                                 // The list appears only when this line runs. Any exception earlier
                                 // in the handler leaves the page blank except for the indicator.
@@ -451,13 +451,13 @@ namespace DorveVio
                                     FontAttributes = FontAttributes.Bold
                                 };
 
-                                StackLayout buy_stcklt = new StackLayout()
+                                StackLayout buyStack = new StackLayout()
                                 {
                                     HeightRequest = 100,
                                     BackgroundColor = Color.FromHex("#d92525"),
 
                                 };
-                                buy_stcklt.Children.Add(buylbl);
+                                buyStack.Children.Add(buylbl);
 
                                 MStack.Children.Add(stackLayout);
                             }
@@ -604,13 +604,13 @@ namespace DorveVio
                                     FontAttributes = FontAttributes.Bold
                                 };
 
-                                StackLayout buy_stcklt = new StackLayout()
+                                StackLayout buyStack = new StackLayout()
                                 {
                                     HeightRequest = 100,
                                     BackgroundColor = Color.FromHex("#d92525"),
 
                                 };
-                                buy_stcklt.Children.Add(buylbl);
+                                buyStack.Children.Add(buylbl);
 
                                 MStack.Children.Add(stackLayout);
                             }
@@ -759,13 +759,13 @@ namespace DorveVio
                                     FontAttributes = FontAttributes.Bold
                                 };
 
-                                StackLayout buy_stcklt = new StackLayout()
+                                StackLayout buyStack = new StackLayout()
                                 {
                                     HeightRequest = 100,
                                     BackgroundColor = Color.FromHex("#d92525"),
 
                                 };
-                                buy_stcklt.Children.Add(buylbl);
+                                buyStack.Children.Add(buylbl);
 
                                 MStack.Children.Add(stackLayout);
                             }
@@ -856,8 +856,8 @@ namespace DorveVio
             Xamarin.Forms.ListView lv = (Xamarin.Forms.ListView)sender;
             if (lv.SelectedItem == null) { lv.SelectedItem = null; return; }
             // The cast requires the list's items to be Productcollection values.
-            var lvci = (Productcollection)e.SelectedItem;
-            await Navigation.PushAsync(new ProductSpecification(lvci));
+            var selectedProduct = (Productcollection)e.SelectedItem;
+            await Navigation.PushAsync(new ProductSpecification(selectedProduct));
             lv.SelectedItem = null;
         }
 
@@ -914,7 +914,7 @@ namespace DorveVio
                 // Cancel returns "Cancel", which matches no entry, so nothing happens. A null
                 // result makes Equals throw, and the outer catch absorbs that.
                 string action = await DisplayActionSheet("", "Cancel", null, uname, Settings[2], Settings[3], Settings[4], Settings[5]);
-                string seltitem = action;
+                string selected = action;
                 // Closing the master menu may fail; this try keeps that failure from stopping the
                 // menu handling.
                 try
@@ -923,7 +923,7 @@ namespace DorveVio
                 }
                 catch (Exception ex) { }
 
-                if (seltitem.Equals(Settings[0]))
+                if (selected.Equals(Settings[0]))
                 {
                     try
                     {
@@ -932,7 +932,7 @@ namespace DorveVio
                     }
                     catch (Exception ex) { ex.ToString(); }
                 }
-                else if (seltitem.Equals(Settings[1]))
+                else if (selected.Equals(Settings[1]))
                 {
                     try
                     {
@@ -941,7 +941,7 @@ namespace DorveVio
                     }
                     catch (Exception ex) { ex.ToString(); }
                 }
-                else if (seltitem.Equals(Settings[2]))
+                else if (selected.Equals(Settings[2]))
                 {
                     try
                     {
@@ -960,7 +960,7 @@ namespace DorveVio
                     }
                     catch (Exception ex) { ex.ToString(); }
                 }
-                else if (seltitem.Equals(Settings[3]))
+                else if (selected.Equals(Settings[3]))
                 {
                     try
                     {
@@ -979,7 +979,7 @@ namespace DorveVio
                     }
                     catch (Exception ex) { ex.ToString(); }
                 }
-                else if (seltitem.Equals(Settings[4]))
+                else if (selected.Equals(Settings[4]))
                 {
                     try
                     {
@@ -989,7 +989,7 @@ namespace DorveVio
                     }
                     catch (Exception e) { e.ToString(); }
                 }
-                else if (seltitem.Equals(Settings[5]))
+                else if (selected.Equals(Settings[5]))
                 {
                     try
                     {

@@ -108,8 +108,8 @@ namespace DorveVio
 					act_Amt = new ExtendedLabel { TextColor = Color.Black, FontSize = 12, Text = clsGlobal.toIndianCurrency(pc.ProductSPRate) };
 					// t_Label holds the same text as one plain label but is never added to the
 					// layout.
-					string fin = label_rpRate.Text + per_Amt.Text + act_Amt.Text;
-					Label t_Label = new Label { FontSize = 12, Text = fin, TextColor = Color.Black };
+					string priceText = label_rpRate.Text + per_Amt.Text + act_Amt.Text;
+					Label t_Label = new Label { FontSize = 12, Text = priceText, TextColor = Color.Black };
 					StackLayout rpLayout = new StackLayout { Padding = new Thickness(0, 0, 0, 0),Orientation = StackOrientation.Horizontal, Children = { label_rpRate, per_Amt, act_Amt } };
 					stackLayout1 = rpLayout;
 				}

@@ -580,9 +580,9 @@ namespace DorveVio
 
             var reader = new StringReader(markup);
 
-            var hostss = StreamRootChildDoc(reader, table);
+            var tableRows = StreamRootChildDoc(reader, table);
 
-            var results = hostss.Select(el => (string)el.Element(data));
+            var results = tableRows.Select(el => (string)el.Element(data));
 
             myArray = results.ToArray();
 
@@ -620,9 +620,9 @@ namespace DorveVio
 
             var reader = new StringReader(markup);
 
-            var hostss = StreamRootChildDoc(reader, table);
+            var tableRows = StreamRootChildDoc(reader, table);
 
-            var results = hostss.Select(el => (string)el.Element(data));
+            var results = tableRows.Select(el => (string)el.Element(data));
 
             myArray = results.ToArray();
 
