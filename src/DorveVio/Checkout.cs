@@ -217,7 +217,7 @@ namespace DorveVio
                                         int l = collection.Count;
                                         for (int j = 0; j < l; j++)
                                         {
-                                            var xele = (XElement)(collection[j]);
+                                            var xele = collection[j];
                                             var resultstring = xele.ToString();
 
                                             if (xele.HasElements)
@@ -312,7 +312,7 @@ namespace DorveVio
                                 {
                                     // Only the first node of the result is read. The cart rows
                                     // (Table) and the total (Table1) are both expected inside it.
-                                    var xele = (XElement)collection[0];
+                                    var xele = collection[0];
                                     var resultstring = xele.ToString();
                                     Checkout.ProductID = new string[] { };
                                     if (xele.HasElements)
@@ -489,7 +489,7 @@ namespace DorveVio
             var searchResult = new List<Productcollection>();
             for (int k = 0; k < limits; k++)
             {
-                var sea = new Productcollection
+                var product = new Productcollection
                 {
                     ProductID = ProductID[k],
                     ProductName= ProductName[k],
@@ -499,7 +499,7 @@ namespace DorveVio
                     ProductSPAmount = ProductSPAmount[k],
                     ProductQty=ProductQty[k],
                 };
-                searchResult.Add(sea);
+                searchResult.Add(product);
             }
             return searchResult;
         }

@@ -349,8 +349,6 @@ namespace DorveVio
             {
 
 #region QTY
-                string temppiece = PCN.ProductName;
-
                 // Convert.ToInt32 and ToDecimal throw on non-numeric text. That happens outside
                 // the try, so an empty or non-numeric quantity escapes the handler.
                 var ID = Convert.ToInt32(PCN.ProductID);
@@ -377,7 +375,7 @@ namespace DorveVio
                                 indicator.IsVisible = false;
 
 
-                                var error = (string)null;
+                                string error = null;
 
                                 if (e3.Error != null)
                                 {
@@ -385,7 +383,7 @@ namespace DorveVio
 
                                     if (clsGlobal.IsConnectingToInternet())
                                     {
-                                        error = ((Exception)e3.Error).Message;
+                                        error = e3.Error.Message;
                                     }
                                     else
                                     {
@@ -417,14 +415,14 @@ namespace DorveVio
                                             indicator.IsRunning = false;
                                             indicator.IsVisible = false;
 
-                                            var error1 = (string)null;
+                                            string error1 = null;
                                             if (e4.Error != null)
                                             {
                                                 errored = true;
 
                                                 if (clsGlobal.IsConnectingToInternet())
                                                 {
-                                                    error1 = ((Exception)e4.Error).Message;
+                                                    error1 = e4.Error.Message;
                                                 }
                                                 else
                                                 {
@@ -527,14 +525,14 @@ namespace DorveVio
                             indicator.IsRunning = false;
                             indicator.IsVisible = false;
 
-                            var error = (string)null;
+                            string error = null;
                             if (e3.Error != null)
                             {
                                 errored = true;
 
                                 if (clsGlobal.IsConnectingToInternet())
                                 {
-                                    error = ((Exception)e3.Error).Message;
+                                    error = e3.Error.Message;
                                 }
                                 else
                                 {
@@ -564,14 +562,14 @@ namespace DorveVio
                                         indicator.IsRunning = false;
                                         indicator.IsVisible = false;
 
-                                        var error1 = (string)null;
+                                        string error1 = null;
                                         if (e4.Error != null)
                                         {
                                             errored = true;
 
                                             if (clsGlobal.IsConnectingToInternet())
                                             {
-                                                error1 = ((Exception)e4.Error).Message;
+                                                error1 = e4.Error.Message;
                                             }
                                             else
                                             {
@@ -693,14 +691,14 @@ namespace DorveVio
                         indicator.IsRunning = false;
                         indicator.IsVisible = false;
 
-                        var error = (string)null;
+                        string error = null;
                         if (e3.Error != null)
                         {
                             errored = true;
 
                             if (clsGlobal.IsConnectingToInternet())
                             {
-                                error = ((Exception)e3.Error).Message;
+                                error = e3.Error.Message;
                             }
                             else
                             {

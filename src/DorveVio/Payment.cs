@@ -246,9 +246,9 @@ namespace DorveVio
                             TotAmount1 = 0;
                             if (count2 > 0)
                             {
-                                XElement Xecount2 = XL2[0];
-                                String xmlTree = Xecount2.ToString();
-                                bool exist = Xecount2.HasElements;
+                                XElement cartNode = XL2[0];
+                                String xmlTree = cartNode.ToString();
+                                bool exist = cartNode.HasElements;
                                 // The arrays are only refreshed when the first node has children;
                                 // otherwise the product list is emptied so no rows are built.
                                 if (exist)
@@ -361,9 +361,9 @@ namespace DorveVio
                                             // one leaves the order fields as they were.
                                             if (count3 > 0)
                                             {
-                                                XElement Xecount2 = XL3[0];
-                                                String xmlTree = Xecount2.ToString();
-                                                bool exist = Xecount2.HasElements;
+                                                XElement addressNode = XL3[0];
+                                                String xmlTree = addressNode.ToString();
+                                                bool exist = addressNode.HasElements;
                                                 if (exist)
                                                 {
                                                     AddressID = new string[0];
@@ -411,10 +411,10 @@ namespace DorveVio
                                                 Payment.SO.TransType = TransGroup.COD;
                                                 // OrderAmt is the summed line total from the cart
                                                 // step, not a value returned by the server.
-                                                Payment.SO.OrderAmt = Convert.ToDecimal(Payment.TotAmount1);
+                                                Payment.SO.OrderAmt = Payment.TotAmount1;
                                                 // DateTime.Today has no time part, so the hh:mm
                                                 // portion is always 12:00 in this format.
-                                                Payment.SO.DocDate =Convert.ToString( DateTime.Today.ToString("dd-MMM-yyyy hh:mm"));
+                                                Payment.SO.DocDate = DateTime.Today.ToString("dd-MMM-yyyy hh:mm");
                                             }
 
                                             // This instance is replaced by the service result when

@@ -253,7 +253,7 @@ namespace DorveVio
 								// this handler after the alert, and the list is never added to the
 								// page.
 								ArrayOfXElement result = e2.Result;
-								List<XElement> Records = result.Nodes as List<XElement>;
+								List<XElement> Records = result.Nodes;
 								int value = Records.Count;
 
 								ListView list_view = new ListView();
@@ -387,7 +387,7 @@ namespace DorveVio
 								}
 
 								ArrayOfXElement result = e2.Result;
-								List<XElement> Records = result.Nodes as List<XElement>;
+								List<XElement> Records = result.Nodes;
 								int value = Records.Count;
 
 								ListView list_view = new ListView();
@@ -519,7 +519,7 @@ namespace DorveVio
 								}
 
 								ArrayOfXElement result = e2.Result;
-								List<XElement> Records = result.Nodes as List<XElement>;
+								List<XElement> Records = result.Nodes;
 								int value = Records.Count;
 
 								ListView list_view = new ListView();
@@ -650,7 +650,7 @@ namespace DorveVio
 								}
 
 								ArrayOfXElement result = e2.Result;
-								List<XElement> Records = result.Nodes as List<XElement>;
+								List<XElement> Records = result.Nodes;
 								int value = Records.Count;
 
 								ListView list_view = new ListView();
@@ -754,10 +754,10 @@ namespace DorveVio
 			}
 
 			//Call Detail Page
-			var sd = (Productcollection)e.SelectedItem;
+			var selectedProduct = (Productcollection)e.SelectedItem;
 			// The selection is cleared only after navigation starts, so the row does not stay
 			// highlighted when the user comes back.
-			await Navigation.PushAsync(new ProductSpecification(sd));
+			await Navigation.PushAsync(new ProductSpecification(selectedProduct));
 			//Cleanup cell select color
 			listView.SelectedItem = null;
 		}
@@ -925,14 +925,8 @@ namespace DorveVio
         /// </summary>
         async void OnSquareTapped2(object parameter)
 		{			
-			var sb = (ViewAllProducts_Adapter)parameter;
-			sb.BackgroundColor = Color.Accent;
-			int fa = sb.Row;
-			int sa = sb.Col;
-			var sg = squares2[fa];
-			string gg = sb.ProductName;
-			string gg2 = sb.ProductId;
-			string gg3 = sb.Rate;
+			var tile = (ViewAllProducts_Adapter)parameter;
+			tile.BackgroundColor = Color.Accent;
 		}
 
         /// <summary>
