@@ -249,8 +249,9 @@ namespace DorveVio
                                 XElement cartNode = XL2[0];
                                 String xmlTree = cartNode.ToString();
                                 bool exist = cartNode.HasElements;
-                                // The arrays are only refreshed when the first node has children;
-                                // otherwise the product list is emptied so no rows are built.
+                                // The product list is emptied first and refilled only when the
+                                // first node has children, so an empty cart builds no rows.
+                                ProductID = new string[0];
                                 if (exist)
                                 {
                                     ProductID = new string[0];
@@ -271,14 +272,10 @@ namespace DorveVio
                                     ProductQty = GetStringArrayValues(xmlTree, "Qty", "Table");
                                     ProductSPAmount = GetStringArrayValues(xmlTree, "Amount", "Table");
                                 }
-                                else
-                                {
-                                    ProductID = new string[0];
-                                }
-                                // PR is rebuilt and TotAmount1 reset on every tap so the order
-                                // never carries lines or totals from a previous attempt.
+                                // PR is rebuilt and TotAmount1 (reset above) summed again on every
+                                // tap, so the order never carries lines or totals from a previous
+                                // attempt.
                                 PR = new ProductRowCollection[ProductID.Length];
-                                TotAmount1 = 0;
                                 for (int i3 = 0; i3 < ProductID.Length; i3++)
                                 {
                                     Payment.PR[i3] = new ProductRowCollection();
