@@ -358,15 +358,15 @@ namespace DorveVio
 											try {
 												StackLayout SpecStack = new StackLayout ();
 												clsGlobal.CreateListView ();
-												if (e2.Error != null) {
+												if (e.Error != null) {
 													errored = true;
 
 													if (clsGlobal.IsConnectingToInternet ()) {
-														error = e2.Error.Message;
+														error = e.Error.Message;
 													} else {
 														error = "No Internet Connection";
 													}
-												} else if (e2.Cancelled) {
+												} else if (e.Cancelled) {
 													errored = true;
 													error = "Cancelled";
 												}
@@ -394,8 +394,8 @@ namespace DorveVio
 
 													SpecStack = Spec;
 												} else {
-													DesStack.IsVisible = false;
-													line4.IsVisible = false;
+													SpecStack.IsVisible = false;
+													line5.IsVisible = false;
 												}
 
 												var ItemStack = new StackLayout ();
@@ -411,12 +411,11 @@ namespace DorveVio
 													string stringValue = el.ToString ();
 
 													// Desc1 and Desc2 are static, so they are shared by
-													// every instance of this page. If the node has no
-													// child elements, the arrays keep whatever values
-													// they already held.
+													// every instance of this page. They are emptied first,
+													// so a node with no child elements shows no rows.
+													Desc1 = new string[0];
+													Desc2 = new string[0];
 													if (el.HasElements) {
-														Desc1 = new string[0];
-														Desc2 = new string[0];
 														// Both arrays are read from the same "Table"
 														// elements, so entry j of each belongs to the same
 														// attribute. GetSearchResults relies on Desc2 being

@@ -70,6 +70,19 @@ namespace DorveVio.Tests
                 .Append(Label("BUY NOW")).ToArray());
         }
 
+        [Fact]
+        public void DetailsOfAProductWithoutSpecificationsShowNoneOfAnEarlierProducts()
+        {
+            using var run = new AppRun();
+            Product p = run.Shop.Products.First(x => x.Id == 5), q = run.Shop.Products.First(x => x.Id == 16);
+            lock (run.Shop.Gate)
+                q.Specs.Clear();
+            Assert.Contains(Label(p.Specs[0].Caption), run.Run("tap \"" + p.Code + "\""));
+            string details = OpenFromCategory(run, q);
+            InOrder(details, Label(q.Code), Label("TECHNICAL SPECIFICATION"), Label("BUY NOW"));
+            Assert.DoesNotContain(Label(p.Specs[0].Caption), details);
+        }
+
         [Theory]
         [InlineData(4, "In Stock", "EMI Available.", true)]        // regular and offer above 5000
         [InlineData(9, "In Stock", "EMI Available.", false)]       // regular above 5000, offer 4999
