@@ -544,9 +544,11 @@ namespace DorveVio
             try
             {
                 // back stays true unless the user left through the back button or a successful
-                // cancel. Any other exit from this page, including pushing the cart or menu pages
-                // on top, pushes a new MyOrdersPage.
-                if (back == true)
+                // cancel. Leaving this page any other way, as through the navigation bar's back
+                // arrow, pushes a new MyOrdersPage in place of the list this page replaced; a page
+                // pushed on top, as the cart or a menu page, keeps this page in the stack and
+                // pushes nothing.
+                if (back == true && !Navigation.NavigationStack.Contains(this))
                 {
                     Navigation.PushAsync(new MyOrdersPage());
                 }

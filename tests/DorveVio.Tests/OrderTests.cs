@@ -185,6 +185,8 @@ namespace DorveVio.Tests
             Assert.Contains("label \"Air Fryer 4.2L\"\n  label \"" + AppRun.Money(4999) + "\"", detail);
             Assert.Contains("label \"Glass Tumbler Set of 6\"\n  label \"" + AppRun.Money(599) + "\"", detail);
             Assert.DoesNotContain("Smart TV", detail);
+            // A page opened on top of the detail page stays on top.
+            Assert.Contains("(AboutUsPage)", run.Run("tap Help", "answer \"About us\""));
         }
 
         [Fact]
