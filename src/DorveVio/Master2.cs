@@ -91,12 +91,11 @@ namespace DorveVio
                     Grid grid = new Grid() { ColumnSpacing = 1, RowSpacing = 1 };
                     for (int i = 0; i < Master2.ML.Length; i++)
                     {
-                        for (int j = 0; j < Master2.ML[i].Submenu.Length; j++)
+                        for (int j = -1; j < Master2.ML[i].Submenu.Length; j++)
                         {
-                            // When submenu position j equals menu position i, the row shows the
-                            // category name instead of that submenu; that submenu is not shown and
-                            // the row has no tap handler.
-                            if (i == j)
+                            // Each menu first gets a row with its category name (j == -1), which
+                            // has no tap handler, and then a row for every submenu.
+                            if (j == -1)
                             {
                                 var item = new NavDrawerItem(index, ML[i].MenuName, ML[i].MenuName, "") { Row = i, Col = 0 };
 
